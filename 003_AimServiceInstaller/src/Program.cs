@@ -1,0 +1,9 @@
+namespace Aim.ServiceInstaller
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace kdu_mni
+{
+	/// <summary>
+	/// Holds just a raw native handle in _kval; no operations are exposed.
+	/// </summary>
+	public class Cjpx_metanode
+	{
+		[CLSCompliant(false)]
+		protected internal IntPtr _kval;
+	}
+}

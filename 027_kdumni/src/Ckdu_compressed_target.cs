@@ -1,0 +1,35 @@
+using System.Runtime.InteropServices;
+using System;
+
+namespace kdu_mni {
+
+public partial class Ckdu_compressed_target : IDisposable {
+  /// <summary>
+  /// The dispose helper lives in another part of this partial class.
+  /// </summary>
+  protected unsafe kdu_compressed_target *_kref;
+  protected internal bool _natively_owned;
+  void do_dispose() {Do_dispose(true);}
+  protected internal unsafe kdu_compressed_target *_get_kref() {
+    kdu_compressed_target* ptr;
+    ptr = _kref;
+    return ptr;
+  }
+  protected internal unsafe Ckdu_compressed_target(
+    kdu_compressed_target *_existing_kref) {
+    _kref = _existing_kref;
+    // Borrowed pointer, so disposal does not free the native target.
+    _natively_owned = true;
+  }
+  void dt() {Do_dispose(false);}
+  protected virtual void Dispose(
+    [MarshalAs(UnmanagedType.I1)] bool in_dispose) {
+    if (in_dispose) {do_dispose();}
+    else {dt();}
+  }
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.InteropServices;
+namespace kdu_mni
+{
+    /// <summary>
+    /// Wraps a native kdu_ilayer_ref pointer; the wrapper frees it only when _natively_owned is
+    /// false.
+    /// </summary>
+    public class Ckdu_ilayer_ref : IDisposable { 
+      protected unsafe kdu_ilayer_ref * _kref;
+      protected internal unsafe kdu_ilayer_ref * _get_kref()
+        {
+          kdu_ilayer_ref *tmp_ptr;
+          tmp_ptr = this._kref;
+          return tmp_ptr;
+        }
+      /// <summary>
+      /// Wrapping an existing pointer marks it natively owned, so disposing this wrapper never
+      /// deletes it.
+      /// </summary>
+      protected internal unsafe Ckdu_ilayer_ref(kdu_ilayer_ref *_existing_kref){
+          _kref = _existing_kref; _natively_owned = true;
+        }
+      protected internal bool _natively_owned;
+      void ReleaseOnDispose() {Do_dispose(true); }
+      protected
+        virtual unsafe void Do_dispose([MarshalAs(UnmanagedType.U1)] bool in_dispose)
+        {
+          kdu_ilayer_ref *tmp_ptr;
+          tmp_ptr = this._get_kref();
+          // The field is cleared before any delete, so a second Dispose sees null and does
+          // nothing.
+          this._kref = null;
+          // Only pointers this wrapper owns are deleted; borrowed ones are just dropped.
+          if (!this._natively_owned && (tmp_ptr != null))
+            {
+              Module1.delete(tmp_ptr);
+            };
+        }
+      void ReleaseOnFinalize() {Do_dispose(false);}
+  
+        [return: MarshalAs(UnmanagedType.U1)]
+        public
+        unsafe bool is_null()
+        {
+        bool tmp_result;
+        tmp_result = Module1.KduIlayerRefIsNull(this._get_kref());
+        return tmp_result;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public
+        unsafe bool exists()
+        {
+        bool tmp_result;
+        tmp_result = Module1.KduIlayerRefIsSet(this._get_kref());
+        return tmp_result;
+        }
+
+      protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        if (disposing) {
+          this.ReleaseOnDispose();
+        }
+        else {
+          this.ReleaseOnFinalize();
+        }
+      }
+      public void Dispose() {
+        this.Dispose(true);
+        GC.SuppressFinalize(this);
+      }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+namespace kdu_mni
+{
+    /// <summary>
+    /// Holds only an opaque native handle and exposes no operations.
+    /// </summary>
+    public class Ckdu_multi_synthesis {
+      protected internal IntPtr _kval;
+  }
+}
