@@ -9,7 +9,7 @@ using System.Security;
 
 namespace Credentials
 {
-    internal sealed partial class PasswordPromptView : DialogBoxAction
+    internal sealed partial class PasswordPromptView : PasswordPrompt
     {
         public string Password
         {
