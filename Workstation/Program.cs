@@ -6,7 +6,7 @@ using Credentials;
 namespace Workstation
 {
 	/// <summary>
-	/// The desktop program's start: splash screen, sign-in, session, then the main window.
+	/// The desktop program's start: splash screen, sign-in, session, licence, then the main window.
 	/// </summary>
 	public static class Program
 	{
@@ -21,6 +21,9 @@ namespace Workstation
 					return 0;
 			}
 			if (!SessionManager.Initiate())
+				return 0;
+			ApplicationComponent.LaunchAsDialog(new LicenseUi.LicenseActivationComponent(), BrateRa.Desktop.Application.Name);
+			if (BrateRa.Desktop.Application.IsShuttingDown)
 				return 0;
 			using (var window = new MainWindow())
 				System.Windows.Forms.Application.Run(window);

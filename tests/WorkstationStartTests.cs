@@ -49,7 +49,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SessionDialogIsPrefilledAndOkSavesAndOpensMainWindow()
+		public void SessionDialogIsPrefilledAndOkSavesAndLeadsToLicenceThenMainWindow()
 		{
 			AimSettings.Default.UserName = "Jane Roe";
 			AimSettings.Default.UserRoleInTrial = "Reader";
@@ -63,6 +63,13 @@ namespace Tests
 				d.LoginName = "jroe";
 				d.NumberWithinRoleOfClinicalTrial = 3;
 				Ui.Find<Button>(d, "_okButton").PerformClick();
+				Ui.When<Form>(l =>
+				{
+					Ui.Find<TextBox>(l, "_licenseKey").Text = "ABCD-1234";
+					Ui.Find<Button>(l, "_acceptButton").PerformClick();
+				}, l => l.Controls.Find("_licenseKey", true).Length == 1);
+				Ui.When<Form>(l => Ui.Find<Button>(l, "_cancelButton").PerformClick(),
+					l => l.Controls.Find("_message", true).Any(m => m.Text == LicenseUi.SR.MessageServiceErrorOrUnreachable));
 				Ui.When<Form>(w => { title = w.Text; w.Close(); }, w => w.GetType().Name == "MainWindow");
 			});
 			Assert.Equal(0, Workstation.Program.Main(new string[0]));

@@ -130,7 +130,7 @@ namespace LicenseUi
 				return;
 			}
 
-			var confirmResult = this.Host.ShowMessageBox(string.Format(SR.MessageConfirmExitApplication, BrateRa.Common.ProductInformation.Name), BrateRa.Desktop.MessageBoxActions.YesNo);
+			var confirmResult = this.Host.ShowMessageBox(string.Format(SR.MessageConfirmExitApplication, BrateRa.Common.ProductInformation.Name), BrateRa.Common.MessageBoxActions.YesNo);
 			if (confirmResult == BrateRa.Desktop.DialogBoxAction.Yes)
 				BrateRa.Desktop.Application.Shutdown();
 		}

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BrateRa.Common;
@@ -24,6 +26,37 @@ namespace BrateRa.Desktop.View.WinForms
 		public ApplicationComponentUserControl(IApplicationComponent component)
 		{
 			Component = component;
+			component.PropertyChanged += OnComponentPropertyChanged;
+		}
+
+		/// <summary>
+		/// Reads again each binding of this control's children to the property of the component that changed.
+		/// </summary>
+		private void OnComponentPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			if (IsDisposed)
+				return;
+			foreach (var binding in Bindings(this))
+				if (binding.DataSource == Component && (string.IsNullOrEmpty(e.PropertyName) || binding.BindingMemberInfo.BindingField == e.PropertyName))
+					binding.ReadValue();
+		}
+
+		private static IEnumerable<Binding> Bindings(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				foreach (Binding binding in control.DataBindings)
+					yield return binding;
+				foreach (var binding in Bindings(control))
+					yield return binding;
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && Component != null)
+				Component.PropertyChanged -= OnComponentPropertyChanged;
+			base.Dispose(disposing);
 		}
 
 		public IApplicationComponent Component { get; }
@@ -61,9 +94,8 @@ namespace BrateRa.Desktop.View.WinForms
 			_component = component;
 			_component.SetHost(this);
 			var control = (Control)ApplicationComponent.CreateView(component).GuiElement;
-			_form = new Form { Text = title, StartPosition = FormStartPosition.CenterScreen, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+			_form = new Form { Text = title, StartPosition = FormStartPosition.CenterScreen, ClientSize = control.Size };
 			control.Dock = DockStyle.Fill;
-			_form.ClientSize = control.Size;
 			_form.Controls.Add(control);
 			_form.FormClosing += (sender, e) => e.Cancel = !_exiting && e.CloseReason != CloseReason.ApplicationExitCall && !(_component.CanExit() && _component.PrepareExit());
 		}
