@@ -172,8 +172,8 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 		{
 			KduMessageLogger kduWarnLog = new KduMessageLogger(false, LogLevel.Warn);
 			KduErrorLog = new KduMessageLogger(true, LogLevel.Error);
-			Ckdu_global.kdu_customize_warnings(kduWarnLog);
-			Ckdu_global.kdu_customize_errors(KduErrorLog);
+			Ckdu_global_funcs.kdu_customize_warnings(kduWarnLog);
+			Ckdu_global_funcs.kdu_customize_errors(KduErrorLog);
 		}
 
 		public Jpeg2000Codec(bool isLossless)

@@ -18,6 +18,11 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 
 		#endregion Private Members
 
+		public byte[] CompressedData
+		{
+			get { return _outputImage.ToBytes(); }
+		}
+
 		public MemoryCompressedTarget()
 			: base()
 		{

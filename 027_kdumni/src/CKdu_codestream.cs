@@ -5,7 +5,7 @@ namespace kdu_mni {
 /// <summary>
 /// Holds an opaque native handle by value and has no dispose logic.
 /// </summary>
-public class Ckdu_codestream {
+public partial class Ckdu_codestream {
   protected internal IntPtr _kval;
 }
 }

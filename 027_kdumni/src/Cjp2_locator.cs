@@ -8,7 +8,7 @@ namespace kdu_mni
 	/// Wraps a native locator. Owned instances are freed with a plain native delete, not a destroy
 	/// call.
 	/// </summary>
-	public class Cjp2_locator : IDisposable
+	public partial class Cjp2_locator : IDisposable
 	{
 		protected unsafe jp2_locator* NativePointer;
 

@@ -4,7 +4,7 @@ using System.Security.Permissions;
 
 namespace kdu_mni
 {
-	public class Ckdu_global_funcs
+	public partial class Ckdu_global_funcs
 	{
 		public static int ceil_ratio(int num, int den)
 		{

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace kdu_mni
 {
-	public unsafe class Ckdu_stripe_decompressor
+	public unsafe partial class Ckdu_stripe_decompressor
 	  : IDisposable
 	{
 	  /// <summary>

@@ -368,7 +368,7 @@ public unsafe class Cads_params :
 	/// </summary>
 	protected internal new ads_params *_get_kref()
 	{
-		ads_params *kref = (ads_params*) this.Handle;
+		ads_params *kref = (ads_params*) this._kref;
 		return kref;
 	}
 
@@ -387,7 +387,7 @@ public unsafe class Catk_params :
 
 	protected internal new atk_params *_get_kref()
 	{
-		atk_params *kref = (atk_params*) this.Handle;
+		atk_params *kref = (atk_params*) this._kref;
 		return kref;
 	}
 
@@ -406,7 +406,7 @@ public unsafe class Ccod_params :
 
 	protected internal new cod_params *_get_kref()
 	{
-		cod_params *kref = (cod_params*) this.Handle;
+		cod_params *kref = (cod_params*) this._kref;
 		return kref;
 	}
 
@@ -449,7 +449,7 @@ public unsafe class Ccrg_params :
 
 	protected internal new crg_params *_get_kref()
 	{
-		crg_params *kref = (crg_params*) this.Handle;
+		crg_params *kref = (crg_params*) this._kref;
 		return kref;
 	}
 
@@ -468,7 +468,7 @@ public unsafe class Cdfs_params :
 
 	protected internal new dfs_params *_get_kref()
 	{
-		dfs_params *kref = (dfs_params*) this.Handle;
+		dfs_params *kref = (dfs_params*) this._kref;
 		return kref;
 	}
 
@@ -754,8 +754,8 @@ public unsafe class Ckdu_analysis :
 		// This override replaces the base disposal for this type. The native object is freed with
 		// delete only when the wrapper owns it, and Handle is cleared first so repeated disposal
 		// sees null.
-		kdu_analysis *kref = (kdu_analysis*) this.Handle;
-		this.Handle = null;
+		kdu_analysis *kref = (kdu_analysis*) this._kref;
+		this._kref = null;
 		if (!_natively_owned && kref != null)
 			Module1.delete(kref);
 		return;
@@ -763,7 +763,7 @@ public unsafe class Ckdu_analysis :
 
 	protected internal new kdu_analysis *_get_kref()
 	{
-		kdu_analysis *kref = (kdu_analysis*) this.Handle;
+		kdu_analysis *kref = (kdu_analysis*) this._kref;
 		return kref;
 	}
 
@@ -900,7 +900,7 @@ public unsafe class Ckdu_clientx :
 
 //////////////////// kdu_compressed_source_nonnative //////////////////// 
 
-public unsafe class Ckdu_compressed_source_nonnative :
+public unsafe partial class Ckdu_compressed_source_nonnative :
   Ckdu_compressed_source
 {
 
@@ -971,7 +971,7 @@ public unsafe class Ckdu_compressed_source_nonnative :
 
 //////////////////// kdu_compressed_target_nonnative //////////////////// 
 
-public unsafe class Ckdu_compressed_target_nonnative :
+public unsafe partial class Ckdu_compressed_target_nonnative :
   Ckdu_compressed_target
 {
 
@@ -1070,8 +1070,8 @@ public unsafe class Ckdu_decoder :
 
 	protected override unsafe void Do_dispose(bool in_dispose)
 	{
-		kdu_decoder *kref = (kdu_decoder*) this.Handle;
-		this.Handle = null;
+		kdu_decoder *kref = (kdu_decoder*) this._kref;
+		this._kref = null;
 		if (!_natively_owned && kref != null)
 			Module1.delete(kref);
 		return;
@@ -1079,7 +1079,7 @@ public unsafe class Ckdu_decoder :
 
 	protected internal new kdu_decoder *_get_kref()
 	{
-		kdu_decoder *kref = (kdu_decoder*) this.Handle;
+		kdu_decoder *kref = (kdu_decoder*) this._kref;
 		return kref;
 	}
 
@@ -1098,8 +1098,8 @@ public unsafe class Ckdu_encoder :
 
 	protected override unsafe void Do_dispose(bool in_dispose)
 	{
-		kdu_encoder *kref = (kdu_encoder*) this.Handle;
-		this.Handle = null;
+		kdu_encoder *kref = (kdu_encoder*) this._kref;
+		this._kref = null;
 		if (!_natively_owned && kref != null)
 			Module1.delete(kref);
 		return;
@@ -1107,7 +1107,7 @@ public unsafe class Ckdu_encoder :
 
 	protected internal new kdu_encoder *_get_kref()
 	{
-		kdu_encoder *kref = (kdu_encoder*) this.Handle;
+		kdu_encoder *kref = (kdu_encoder*) this._kref;
 		return kref;
 	}
 
@@ -1126,7 +1126,7 @@ public unsafe class Ckdu_message_formatter :
 
 	protected internal new kdu_message_formatter *_get_kref()
 	{
-		kdu_message_formatter *kref = (kdu_message_formatter*) this.Handle;
+		kdu_message_formatter *kref = (kdu_message_formatter*) this._kref;
 		return kref;
 	}
 
@@ -1291,8 +1291,8 @@ public unsafe class Ckdu_synthesis :
 
 	protected override unsafe void Do_dispose(bool in_dispose)
 	{
-		kdu_synthesis *kref = (kdu_synthesis*) this.Handle;
-		this.Handle = null;
+		kdu_synthesis *kref = (kdu_synthesis*) this._kref;
+		this._kref = null;
 		if (!_natively_owned && kref != null)
 			Module1.delete(kref);
 		return;
@@ -1300,7 +1300,7 @@ public unsafe class Ckdu_synthesis :
 
 	protected internal new kdu_synthesis *_get_kref()
 	{
-		kdu_synthesis *kref = (kdu_synthesis*) this.Handle;
+		kdu_synthesis *kref = (kdu_synthesis*) this._kref;
 		return kref;
 	}
 
@@ -1364,7 +1364,7 @@ public unsafe class Ckdu_thread_safe_message :
 
 	protected internal new kdu_thread_safe_message *_get_kref()
 	{
-		kdu_thread_safe_message *kref = (kdu_thread_safe_message*) this.Handle;
+		kdu_thread_safe_message *kref = (kdu_thread_safe_message*) this._kref;
 		return kref;
 	}
 
@@ -1402,7 +1402,7 @@ public unsafe class Cmcc_params :
 
 	protected internal new mcc_params *_get_kref()
 	{
-		mcc_params *kref = (mcc_params*) this.Handle;
+		mcc_params *kref = (mcc_params*) this._kref;
 		return kref;
 	}
 
@@ -1421,7 +1421,7 @@ public unsafe class Cmco_params :
 
 	protected internal new mco_params *_get_kref()
 	{
-		mco_params *kref = (mco_params*) this.Handle;
+		mco_params *kref = (mco_params*) this._kref;
 		return kref;
 	}
 
@@ -1440,7 +1440,7 @@ public unsafe class Cmct_params :
 
 	protected internal new mct_params *_get_kref()
 	{
-		mct_params *kref = (mct_params*) this.Handle;
+		mct_params *kref = (mct_params*) this._kref;
 		return kref;
 	}
 
@@ -1459,7 +1459,7 @@ public unsafe class Corg_params :
 
 	protected internal new org_params *_get_kref()
 	{
-		org_params *kref = (org_params*) this.Handle;
+		org_params *kref = (org_params*) this._kref;
 		return kref;
 	}
 
@@ -1478,7 +1478,7 @@ public unsafe class Cpoc_params :
 
 	protected internal new poc_params *_get_kref()
 	{
-		poc_params *kref = (poc_params*) this.Handle;
+		poc_params *kref = (poc_params*) this._kref;
 		return kref;
 	}
 
@@ -1497,7 +1497,7 @@ public unsafe class Cqcd_params :
 
 	protected internal new qcd_params *_get_kref()
 	{
-		qcd_params *kref = (qcd_params*) this.Handle;
+		qcd_params *kref = (qcd_params*) this._kref;
 		return kref;
 	}
 
@@ -1516,7 +1516,7 @@ public unsafe class Crgn_params :
 
 	protected internal new rgn_params *_get_kref()
 	{
-		rgn_params *kref = (rgn_params*) this.Handle;
+		rgn_params *kref = (rgn_params*) this._kref;
 		return kref;
 	}
 
@@ -1529,13 +1529,13 @@ public unsafe class Crgn_params :
 
 //////////////////// siz_params //////////////////// 
 
-public unsafe class Csiz_params :
+public unsafe partial class Csiz_params :
   Ckdu_params
 {
 
 	protected internal new siz_params *_get_kref()
 	{
-		siz_params *kref = (siz_params*) this.Handle;
+		siz_params *kref = (siz_params*) this._kref;
 		return kref;
 	}
 

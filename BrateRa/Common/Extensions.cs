@@ -28,7 +28,7 @@ namespace BrateRa.Common
 
 	/// <summary>
 	/// An extension point: its extensions are the classes of the loaded assemblies that name it in an
-	/// <see cref="ExtensionOfAttribute"/>.
+	/// <see cref="ExtensionOfAttribute"/>, in the order they are declared.
 	/// </summary>
 	public abstract class ExtensionPoint
 	{
@@ -51,7 +51,7 @@ namespace BrateRa.Common
 						.SelectMany(t => t.GetCustomAttributes(typeof(ExtensionOfAttribute), false).Cast<ExtensionOfAttribute>()
 							.Select(a => new { Point = a.ExtensionPointClass, Type = t }))
 						.GroupBy(x => x.Point)
-						.ToDictionary(g => g.Key, g => g.Select(x => x.Type).OrderBy(x => x.FullName).ToList());
+						.ToDictionary(g => g.Key, g => g.Select(x => x.Type).ToList());
 				}
 				return _extensions;
 			}
