@@ -134,8 +134,8 @@ namespace BrateRa.Desktop.Tables
 			foreach (var x in sorted)
 				_items.Add(x.item);
 			_items.RaiseListChangedEvents = true;
-			_sorting = false;
 			_items.ResetBindings();
+			_sorting = false;
 			if (Changed != null)
 				Changed(this, EventArgs.Empty);
 		}
