@@ -32,6 +32,18 @@ namespace Hydra
 			get { return (bool)this["testPageAuthentication"]; }
 		}
 
+		[ConfigurationProperty("database")]
+		public DatabaseElement Database
+		{
+			get { return (DatabaseElement)this["database"]; }
+		}
+
+		[ConfigurationProperty("storage")]
+		public StorageElement Storage
+		{
+			get { return (StorageElement)this["storage"]; }
+		}
+
 		[ConfigurationProperty("vix")]
 		public VixElement Vix
 		{

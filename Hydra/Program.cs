@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Threading;
+using Hydra.IX.Core;
+using Hydra.IX.Database;
 using Hydra.VistA.Web;
 using Hydra.Web;
 using Hydra.Web.Contracts;
@@ -11,8 +13,8 @@ using Nancy.Authentication.Basic;
 namespace Hydra
 {
 	/// <summary>
-	/// The imaging web service's start: it reads its configuration and serves its modules on the configured address until
-	/// stopped.
+	/// The imaging web service's start: it reads its configuration, creates its database, starts the data migration and
+	/// the cache cleaner, and serves its modules on the configured address until stopped.
 	/// </summary>
 	public static class Program
 	{
@@ -37,6 +39,23 @@ namespace Hydra
 			}
 		}
 
+		/// <summary>
+		/// Creates the image exchange database where it is missing, and starts the data migration and the cache cleaner.
+		/// </summary>
+		public static void StartImageExchange()
+		{
+			using (var context = new HixDbContextFactory().Create())
+				context.Database.Initialize(false);
+			DataMigrator.Instance.Start();
+			CacheCleaner.Instance.Start();
+		}
+
+		public static void StopImageExchange()
+		{
+			CacheCleaner.Instance.Stop();
+			DataMigrator.Instance.Stop();
+		}
+
 		public static NancyHost Start()
 		{
 			var context = new ParentContext();
@@ -49,6 +68,7 @@ namespace Hydra
 
 		public static void Main(string[] args)
 		{
+			StartImageExchange();
 			using (var host = Start())
 			{
 				Console.WriteLine("Hydra serves {0}{1}/test/; Ctrl+C stops.", HydraSection.Current.Address, HydraConfiguration.ViewerRoutePrefix);
@@ -56,6 +76,7 @@ namespace Hydra
 				Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stopped.Set(); };
 				stopped.WaitOne();
 				host.Stop();
+				StopImageExchange();
 			}
 		}
 	}

@@ -67,7 +67,7 @@ namespace Hydra.IX.Database
 			// only creates the database when the file is missing and never changes an existing
 			// schema. New lengths or indexes added below will therefore not reach files that
 			// already exist.
-			Database.SetInitializer(new SqliteCreateDatabaseIfNotExists<HixDbContextSqlite>(builder));
+			System.Data.Entity.Database.SetInitializer(new SqliteCreateDatabaseIfNotExists<HixDbContextSqlite>(builder));
 
 			builder.Entity<ImageFile>().Property(d => d.Id).HasDatabaseGeneratedOption(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.Identity);
 			builder.Entity<ImageFile>().HasKey(d => d.Id);
