@@ -258,7 +258,7 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
             try
             {
                 // Quoting keeps setup paths that contain spaces intact.
-                prc.StartInfo.FileName = quote + MSSQLServerFacade.SQLServerSetupFileSpec + quote;
+                prc.StartInfo.FileName = MSSQLServerFacade.SQLServerSetupFileSpec;
                 prc.StartInfo.Arguments = " /ConfigurationFile=" + quote + MSSQLServerFacade.SQLServerInstallConfigFileSpec + quote;
                 Logger().Info("Install " + prc.StartInfo.FileName + " using  " + prc.StartInfo.Arguments);
                 prc.StartInfo.UseShellExecute = false;
@@ -288,7 +288,7 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
             Process prc = new Process();
             try
             {
-                prc.StartInfo.FileName = quote + MSSQLServerFacade.SSMSSetupFileSpec + quote;
+                prc.StartInfo.FileName = MSSQLServerFacade.SSMSSetupFileSpec;
                 prc.StartInfo.Arguments = "/install /norestart";
                 Logger().Info("Install " + prc.StartInfo.FileName + " using  " + prc.StartInfo.Arguments);
                 prc.StartInfo.UseShellExecute = false;
@@ -319,7 +319,7 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
             Process prc = new Process();
             try
             {
-                prc.StartInfo.FileName = quote + sqlServerSetupFileSpec + quote;
+                prc.StartInfo.FileName = sqlServerSetupFileSpec;
                 prc.StartInfo.Arguments = " /ConfigurationFile=" + quote + MSSQLServerFacade.PreviousSQLServerUninstallConfigFileSpec + quote;
                 Logger().Info("Uninstall " + prc.StartInfo.FileName + " using  " + prc.StartInfo.Arguments);
                 prc.StartInfo.UseShellExecute = false;
@@ -538,7 +538,7 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
         /// The previous package is expected in the fixed "ver12" subfolder next to the current zip
         /// and is unzipped to "previoussqlserver".
         /// </summary>
-        private static void ConfigurePreviousZipParameters()
+        internal static void ConfigurePreviousZipParameters()
         {
             //Fully qualified paths to unzip the previous sql package and perform the silent install
             var fileInfo = new FileInfo(SQLServerZipFileSpec);
