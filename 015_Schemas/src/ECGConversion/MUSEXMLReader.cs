@@ -124,7 +124,7 @@ namespace ECGConversion
                     error = "No file found";
                     break;
                 case 2:
-                    error = "Not a HL7 aECG file";
+                    error = "Not a MUSE-XML file";
                     break;
                 case 3:
                     error = "Incorrect format configuration";
