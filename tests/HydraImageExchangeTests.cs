@@ -18,6 +18,24 @@ namespace Tests
 	[Collection("Hydra")]
 	public class HydraImageExchangeTests
 	{
+		/// <summary>
+		/// Runs a test's database work on a thread of its own: Mono's WCF, which other tests use, leaves a completed
+		/// ambient transaction on the threads it ran on, and SQLite refuses to open a connection there.
+		/// </summary>
+		private static void OnOwnThread(Action action)
+		{
+			Exception error = null;
+			var thread = new Thread(() =>
+			{
+				try { action(); }
+				catch (Exception e) { error = e; }
+			});
+			thread.Start();
+			thread.Join();
+			if (error != null)
+				throw new Exception(error.Message, error);
+		}
+
 		private static string TempPath(string extension)
 		{
 			return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
@@ -44,6 +62,11 @@ namespace Tests
 		[Fact]
 		public void DatabaseIsCreatedAndKeepsImageRows()
 		{
+			OnOwnThread(DatabaseIsCreatedAndKeepsImageRowsOnThisThread);
+		}
+
+		private static void DatabaseIsCreatedAndKeepsImageRowsOnThisThread()
+		{
 			var path = TempPath(".db");
 			try
 			{
@@ -69,6 +92,11 @@ namespace Tests
 
 		[Fact]
 		public void MigrationFillsTheDicomDirXmlOfQueuedImagesAndStops()
+		{
+			OnOwnThread(MigrationFillsTheDicomDirXmlOfQueuedImagesAndStopsOnThisThread);
+		}
+
+		private static void MigrationFillsTheDicomDirXmlOfQueuedImagesAndStopsOnThisThread()
 		{
 			File.Delete(HydraSectionPath());
 			Directory.CreateDirectory(StorageManager.Instance.ImageStore.Path);
