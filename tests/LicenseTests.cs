@@ -32,14 +32,30 @@ namespace Tests
 			Ui.When<Form>(answer, f => f.Text == "Licence" && Text(f, "_message") == message);
 		}
 
-		[Fact]
-		public void TypedKeyIsRefusedAndCloseAsksToExit()
+		/// <summary>
+		/// Runs a test with the refusing stand-in listening, and hands it what the stand-in logged.
+		/// </summary>
+		private static void WithStandIn(Action<Func<string>> test)
 		{
 			var log = new StringWriter();
 			var console = Console.Out;
 			Console.SetOut(log);
 			ServiceHost host = LicenseServer.Program.Start(Address);
 			try
+			{
+				test(log.ToString);
+			}
+			finally
+			{
+				host.Close();
+				Console.SetOut(console);
+			}
+		}
+
+		[Fact]
+		public void TypedKeyIsRefusedAndCloseAsksToExit()
+		{
+			WithStandIn(log =>
 			{
 				string question = null;
 				WhenMessage(SR.MessageEnterLicenseKey, f =>
@@ -56,23 +72,14 @@ namespace Tests
 				Launch();
 				Assert.True(BrateRa.Desktop.Application.IsShuttingDown);
 				Assert.Contains(string.Format(SR.MessageConfirmExitApplication, BrateRa.Common.ProductInformation.Name), question);
-				Assert.Contains("refused licence key 'ABCD-1234'", log.ToString());
-			}
-			finally
-			{
-				host.Close();
-				Console.SetOut(console);
-			}
+				Assert.Contains("refused licence key 'ABCD-1234'", log());
+			});
 		}
 
 		[Fact]
 		public void EmptyKeyFailsTheInputRuleAndIsNotSent()
 		{
-			var log = new StringWriter();
-			var console = Console.Out;
-			Console.SetOut(log);
-			ServiceHost host = LicenseServer.Program.Start(Address);
-			try
+			WithStandIn(log =>
 			{
 				LicenseActivationComponent component = null;
 				WhenMessage(SR.MessageEnterLicenseKey, f =>
@@ -88,13 +95,8 @@ namespace Tests
 				Assert.True(component.HasValidationErrors);
 				Assert.True(component.ValidationVisible);
 				Assert.Equal(SR.MessageEnterLicenseKey, component.Message);
-				Assert.DoesNotContain("refused", log.ToString());
-			}
-			finally
-			{
-				host.Close();
-				Console.SetOut(console);
-			}
+				Assert.DoesNotContain("refused", log());
+			});
 		}
 
 		[Fact]
@@ -165,8 +167,7 @@ namespace Tests
 		[Fact]
 		public void MovingTheLicenceAsksForApprovalAndIsRefused()
 		{
-			ServiceHost host = LicenseServer.Program.Start(Address);
-			try
+			WithStandIn(log =>
 			{
 				var component = new LicenseActivationComponent { LicenseKey = "ABCD-1234" };
 				string requestCode = null;
@@ -184,11 +185,8 @@ namespace Tests
 				}
 				Assert.Equal(7, requestCode.Length);
 				Assert.Equal(SR.MessageLicenseKeyInvalid, component.Message);
-			}
-			finally
-			{
-				host.Close();
-			}
+				Assert.Contains("refused moving licence key 'ABCD-1234'", log());
+			});
 		}
 	}
 }
