@@ -1,3 +1,4 @@
+// The image viewer component and, as a plain stand-in for the viewer's renderer, a view that draws no image.
 using System.Drawing;
 using System.Windows.Forms;
 using BrateRa.Common;

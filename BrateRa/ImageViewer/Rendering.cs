@@ -1,3 +1,4 @@
+// Image SOPs and their frames, and a plain stand-in for the image viewer's renderer that draws a frame into a bitmap.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
