@@ -111,14 +111,9 @@ namespace Hydra.Common
 				Save(source, destinationPath, width, height);
 		}
 
-		internal static void Save(Image source, string destinationPath, int width, int height)
+		internal static void Save(Bitmap source, string destinationPath, int width, int height)
 		{
-			using (var result = new Bitmap(width, height))
-			{
-				using (var graphics = Graphics.FromImage(result))
-					graphics.DrawImage(source, 0, 0, width, height);
-				result.Save(destinationPath, ImageFormat.Jpeg);
-			}
+			ImageResizer.ImageBuilder.Current.Build(source, destinationPath, new ImageResizer.ResizeSettings { Format = "JPG", Mode = ImageResizer.FitMode.Stretch, Width = width, Height = height });
 		}
 	}
 

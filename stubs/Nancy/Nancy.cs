@@ -317,10 +317,10 @@ namespace Nancy
 		private static Dictionary<string, string> Match(string pattern, string path)
 		{
 			var expression = "^" + Regex.Replace(Regex.Escape("/" + pattern.Trim('/')), @"\\\{(\w+)}", m => "(?<" + m.Groups[1].Value + ">[^/]+)") + "/?$";
-			var match = Regex.Match(path, expression, RegexOptions.IgnoreCase);
+			var regex = new Regex(expression, RegexOptions.IgnoreCase);
+			var match = regex.Match(path);
 			if (!match.Success)
 				return null;
-			var regex = new Regex(expression, RegexOptions.IgnoreCase);
 			return regex.GetGroupNames().Where(n => !char.IsDigit(n[0])).ToDictionary(n => n, n => Uri.UnescapeDataString(match.Groups[n].Value));
 		}
 	}

@@ -197,10 +197,13 @@ namespace BrateRa.ImageViewer.Explorer.Dicom
 
 		public void Search(QueryParameters query)
 		{
-			var table = StudyTable;
-			table.Items.Clear();
+			var items = StudyTable.Items;
+			items.RaiseListChangedEvents = false;
+			items.Clear();
 			foreach (var study in LocalStudyStore.Query(query))
-				table.Items.Add(study);
+				items.Add(study);
+			items.RaiseListChangedEvents = true;
+			items.ResetBindings();
 		}
 
 		public void OnSearchRequested(object sender, SearchRequestedEventArgs e)
