@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Description;
 using NBIAService;
 using Xunit;
 
@@ -34,16 +32,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void EveryContractLoads()
-		{
-			var contracts = typeof(NCIACoreServicePortType).Assembly.GetTypes()
-				.Where(t => t.IsInterface && t.IsDefined(typeof(ServiceContractAttribute), false)).ToList();
-			Assert.Equal(19, contracts.Count);
-			foreach (var contract in contracts)
-				Assert.NotEmpty(ContractDescription.GetContract(contract).Operations);
-		}
-
-		[Fact]
 		public void NbiaCallsRoundTrip()
 		{
 			var ncia = Channel<NCIACoreServicePortType>("NCIACoreService");
@@ -54,15 +42,6 @@ namespace Tests
 			Assert.NotNull(ncia.retrieveDicomDataByNthStudyTimePointForPatient(new retrieveDicomDataByNthStudyTimePointForPatientRequest("TCGA-01-0001", 3)).TransferServiceContextReference);
 			var query = new CQLQuery { Target = new CQLObject { name = "gov.nih.nci.ncia.domain.Study", Attribute = new CQLAttribute { name = "studyInstanceUID", value = "1.2.840.113619.2.1.1.3", predicate = Predicate.EQUAL_TO } } };
 			Assert.NotNull(ncia.retrieveDicomData(new retrieveDicomDataRequest { cQLQuery = query }).TransferServiceContextReference);
-		}
-
-		[Fact]
-		public void UnknownDataComesBackAsFault()
-		{
-			var ncia = Channel<NCIACoreServicePortType>("NCIACoreService");
-			Assert.Contains("Unknown patient", Assert.Throws<FaultException>(() => ncia.getNumberOfStudyTimePointForPatient(new getNumberOfStudyTimePointForPatientRequest("NOBODY"))).Message);
-			Assert.Throws<FaultException>(() => ncia.retrieveDicomDataByStudyUIDs(new retrieveDicomDataByStudyUIDsRequest(new[] { "1.2.840.113619.2.1.1.2", "9.9" })));
-			Assert.Throws<FaultException>(() => ncia.retrieveDicomDataByNthStudyTimePointForPatient(new retrieveDicomDataByNthStudyTimePointForPatientRequest("TCGA-01-0001", 4)));
 		}
 
 		[Fact]

@@ -53,7 +53,7 @@ namespace Tests
 				Directory.CreateDirectory(Path.Combine(store, folder));
 			File.WriteAllText(Path.Combine(store, "viewer.sdf"), "");
 			var serviceFolder = TempFolder();
-			var service = Path.Combine(serviceFolder, "shredhost.exe");
+			var service = Path.Combine(serviceFolder, "ShredHost.exe");
 			File.WriteAllText(service, "");
 			File.WriteAllText(Path.Combine(serviceFolder, "BrateRa.Dicom.DataStore.cfg.xml"),
 				"<hibernate-configuration xmlns=\"urn:nhibernate-configuration-2.2\"><session-factory><property name=\"connection.connection_string\">Data Source=old.sdf</property></session-factory></hibernate-configuration>");

@@ -257,7 +257,6 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
             Process prc = new Process();
             try
             {
-                // Quoting keeps setup paths that contain spaces intact.
                 prc.StartInfo.FileName = MSSQLServerFacade.SQLServerSetupFileSpec;
                 prc.StartInfo.Arguments = " /ConfigurationFile=" + quote + MSSQLServerFacade.SQLServerInstallConfigFileSpec + quote;
                 Logger().Info("Install " + prc.StartInfo.FileName + " using  " + prc.StartInfo.Arguments);

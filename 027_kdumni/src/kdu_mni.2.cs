@@ -362,7 +362,7 @@ public unsafe class Cads_params :
 {
 
 	/// <summary>
-	/// The new modifier hides the base accessor. The cast is valid only because Handle holds the
+	/// The new modifier hides the base accessor. The cast is valid only because _kref holds the
 	/// ads_params pointer passed to the constructor, and the same pattern holds for every params
 	/// class here.
 	/// </summary>
@@ -752,7 +752,7 @@ public unsafe class Ckdu_analysis :
 	protected override unsafe void Do_dispose(bool in_dispose)
 	{
 		// This override replaces the base disposal for this type. The native object is freed with
-		// delete only when the wrapper owns it, and Handle is cleared first so repeated disposal
+		// delete only when the wrapper owns it, and _kref is cleared first so repeated disposal
 		// sees null.
 		kdu_analysis *kref = (kdu_analysis*) this._kref;
 		this._kref = null;

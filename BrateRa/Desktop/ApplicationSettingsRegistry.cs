@@ -16,11 +16,6 @@ namespace BrateRa.Desktop
 		{
 		}
 
-		public IEnumerable<ApplicationSettingsBase> Instances
-		{
-			get { lock (_instances) return _instances.ToArray(); }
-		}
-
 		public void RegisterInstance(ApplicationSettingsBase settings)
 		{
 			lock (_instances)

@@ -293,16 +293,6 @@ namespace BrateRa.Dicom.Codec
 		public string LossyImageCompression { get; set; }
 		public string DerivationDescription { get; set; }
 
-		public IList<string> LossyImageCompressionMethods
-		{
-			get { return _lossyMethods; }
-		}
-
-		public IList<float> LossyImageCompressionRatios
-		{
-			get { return _lossyRatios; }
-		}
-
 		public byte[] GetFrame(int frame)
 		{
 			return _frames[frame];

@@ -33,6 +33,7 @@ namespace InstallerHost
 			var parent = new TransactedInstaller();
 			parent.Installers.Add(installer);
 			parent.Context = installer.Context = new InstallContext(logFile, new[] { "assemblypath=" + assemblyPath, "LogtoConsole=true" });
+			installer.Context.Parameters["assemblypath"] = assemblyPath;
 			var state = new Hashtable();
 			var console = Console.Out;
 			var log = new StreamWriter(logFile, true) { AutoFlush = true };

@@ -16,7 +16,6 @@ namespace Nancy
 	public enum HttpStatusCode
 	{
 		OK = 200,
-		BadRequest = 400,
 		Unauthorized = 401,
 		Forbidden = 403,
 		NotFound = 404,
@@ -76,7 +75,6 @@ namespace Nancy
 
 	public class Request
 	{
-		public string Method { get; set; }
 		public Url Url { get; set; }
 		public IDictionary<string, string> Query { get; set; }
 		public IDictionary<string, string> Headers { get; set; }
@@ -279,7 +277,6 @@ namespace Nancy
 			var path = "/" + http.Url.AbsolutePath.Trim('/');
 			var request = new Request
 			{
-				Method = http.HttpMethod,
 				Url = new Url { Scheme = http.Url.Scheme, HostName = http.Url.Host, Port = http.Url.Port, BasePath = "", Path = http.Url.AbsolutePath, Query = http.Url.Query },
 				Query = http.QueryString.AllKeys.Where(k => k != null).ToDictionary(k => k, k => http.QueryString[k], StringComparer.OrdinalIgnoreCase),
 				Headers = http.Headers.AllKeys.ToDictionary(k => k, k => http.Headers[k], StringComparer.OrdinalIgnoreCase)

@@ -88,11 +88,6 @@ namespace BrateRa.ImageViewer.StudyManagement
 	{
 		public static readonly LocalStudySettings Default = (LocalStudySettings)Synchronized(new LocalStudySettings());
 
-		private LocalStudySettings()
-		{
-			BrateRa.Desktop.ApplicationSettingsRegistry.Instance.RegisterInstance(this);
-		}
-
 		/// <summary>
 		/// The folder whose DICOM files are the local studies; empty means the DICOM folder of the user's home.
 		/// </summary>
