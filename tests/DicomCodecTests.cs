@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -61,6 +62,31 @@ namespace Tests
 		}
 
 		[Fact]
+		public void PlanarColourComesBackPixelByPixel()
+		{
+			var interleaved = Rgb(32, 48);
+			var planar = Enumerable.Range(0, interleaved.Length).Select(i => interleaved[i % (32 * 48) * 3 + i / (32 * 48)]).ToArray();
+			var file = Image(32, 48, 3, 8, "RGB", planar);
+			file.DataSet.SetUInt16(DicomTags.PlanarConfiguration, 1);
+			file.ChangeTransferSyntax(TransferSyntax.Jpeg2000ImageCompressionLosslessOnly);
+			file.ChangeTransferSyntax(TransferSyntax.ExplicitVrLittleEndian);
+			Assert.Equal(0, file.DataSet.GetUInt16(DicomTags.PlanarConfiguration, 1));
+			Assert.Equal(interleaved, PixelData(file));
+		}
+
+		[Fact]
+		public void TwelveBitLossyMeetsTheRatioAsked()
+		{
+			var random = new Random(7);
+			foreach (var ratio in new[] { 5f, 10f, 20f })
+			{
+				var file = Image(64, 64, 1, 16, "MONOCHROME2", Enumerable.Range(0, 64 * 64).SelectMany(i => BitConverter.GetBytes((ushort)random.Next(4096))).ToArray());
+				file.ChangeTransferSyntax(TransferSyntax.Jpeg2000ImageCompression, new Jpeg2000CodecParameters { Ratio = ratio });
+				Assert.InRange(float.Parse(file.DataSet.GetString(DicomTags.LossyImageCompressionRatio, null), CultureInfo.InvariantCulture), ratio * 0.8f, ratio * 1.2f);
+			}
+		}
+
+		[Fact]
 		public void LossyRecordsItsHistoryAndStaysClose()
 		{
 			var file = Image(64, 64, 3, 8, "RGB", Rgb(64, 64));
@@ -115,6 +141,43 @@ namespace Tests
 			{
 				File.Delete(path);
 			}
+		}
+
+		[Fact]
+		public void FramesSplitOverFragmentsAreJoined()
+		{
+			var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dcm");
+			try
+			{
+				foreach (var frames in new[] { 1, 2 })
+				{
+					var file = Image(30, 20, 1, 16, "MONOCHROME2", Enumerable.Repeat(Gray12(30, 20), frames).SelectMany(f => f).ToArray());
+					var pixels = PixelData(file);
+					file.ChangeTransferSyntax(TransferSyntax.Jpeg2000ImageCompressionLosslessOnly);
+					var pixelData = file.DataSet[DicomTags.PixelData];
+					var first = pixelData.Fragments[0];
+					pixelData.Fragments = new[] { first.Take(100).ToArray(), first.Skip(100).ToArray() }.Concat(pixelData.Fragments.Skip(1)).ToList();
+					if (frames == 2)
+						pixelData.OffsetTable = new[] { 0, 16 + (first.Length + 1) / 2 * 2 }.SelectMany(o => BitConverter.GetBytes((uint)o)).ToArray();
+					file.Save(path);
+					var loaded = new DicomFile(path);
+					loaded.Load();
+					loaded.ChangeTransferSyntax(TransferSyntax.ExplicitVrLittleEndian);
+					Assert.Equal(pixels, PixelData(loaded));
+				}
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void AnUnlistedSyntaxHasNoCodec()
+		{
+			var file = Image(4, 4, 1, 8, "MONOCHROME2", new byte[16]);
+			file.MetaInfo.SetString(DicomTags.TransferSyntaxUid, "UI", "1.2.840.10008.1.2.5");
+			Assert.Equal("No codec is installed for 1.2.840.10008.1.2.5", Assert.Throws<DicomCodecException>(() => file.ChangeTransferSyntax(TransferSyntax.ExplicitVrLittleEndian)).Message);
 		}
 
 		[Fact]

@@ -19,7 +19,7 @@ namespace Tests
 		{
 			Directory.CreateDirectory(_folder);
 			Study("1.2.1", "20210305", "Rex", "Canine", "Beagle", "Dr Vet", "North Clinic");
-			Study("1.2.2", "20190110", "Tom", "Feline", "Siamese", "Dr Cat", "South Clinic");
+			Study("1.2.2", "20190110", "Tom", "Feline", "Siamese", "Dr Cat", "South Clinic", "1.2.840.10008.1.2.4.50");
 			Study("1.2.3", "20200720", "Fido", "Canine", "Collie", "Dr Vet", "North Clinic");
 			LocalStudySettings.Default.StudyFolder = _folder;
 			_window = (Form)Activator.CreateInstance(typeof(Workstation.Program).Assembly.GetType("Workstation.MainWindow"), true);
@@ -32,10 +32,10 @@ namespace Tests
 			Directory.Delete(_folder, true);
 		}
 
-		private void Study(string uid, string date, string name, string species, string breed, string person, string organization)
+		private void Study(string uid, string date, string name, string species, string breed, string person, string organization, string syntax = "1.2.840.10008.1.2.1")
 		{
 			var file = new DicomFile();
-			file.TransferSyntax = TransferSyntax.ExplicitVrLittleEndian;
+			file.MetaInfo.SetString(DicomTags.TransferSyntaxUid, "UI", syntax);
 			var data = file.DataSet;
 			data.SetString(DicomTags.StudyInstanceUid, "UI", uid);
 			data.SetString(DicomTags.StudyDate, "DA", date);

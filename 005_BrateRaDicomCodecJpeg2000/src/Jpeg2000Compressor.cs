@@ -26,6 +26,7 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 			siz.set("Clayers", 0, 0, 1);
 			siz.finalize();
 			_codestream.create(siz, _compressedTarget);
+			siz.Dispose();
 
 			long[] layerSizes = lossless ? null : new[] { (long)(pd.UncompressedFrameSize / p.Ratio) };
 			_compressor.start(_codestream, layerSizes == null ? 0 : 1, layerSizes);

@@ -236,6 +236,8 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 					newPixelData.AddFrame(bb);
 				}
 			}
+			// The compressor takes planar input pixel by pixel, so the frames are colour-by-pixel.
+			newPixelData.PlanarConfiguration = 0;
 
 			// The encoder applies the reversible (lossless) or irreversible (lossy) colour
 			// transform to RGB, so the stored interpretation must say which.

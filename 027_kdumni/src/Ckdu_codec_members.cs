@@ -51,12 +51,12 @@ public unsafe partial class Ckdu_stripe_decompressor {
 public unsafe partial class Ckdu_compressed_source_nonnative {
   public Ckdu_compressed_source_nonnative() : base((kdu_compressed_source*) Module1.KduCompressedSourceNonnativeCreate()) { Module1.KduBindNonnative(_kref, this); _natively_owned = false; }
   public void push_data(byte[] data, int offset, int num_bytes) { Module1.KduSourcePushData((kdu_compressed_source_nonnative*) _kref, data, offset, num_bytes); }
-  public bool close() { return Module1.KduCompressedIoClose(_kref); }
+  public bool close() { bool closed = Module1.KduCompressedIoClose(_kref); _kref = null; return closed; }
 }
 
 public unsafe partial class Ckdu_compressed_target_nonnative {
   public Ckdu_compressed_target_nonnative() : base((kdu_compressed_target*) Module1.KduCompressedTargetNonnativeCreate()) { Module1.KduBindNonnative(_kref, this); _natively_owned = false; }
   public int pull_data(byte[] buffer, int offset, int num_bytes) { return Module1.KduTargetPullData((kdu_compressed_target_nonnative*) _kref, buffer, offset, num_bytes); }
-  public bool close() { return Module1.KduCompressedIoClose(_kref); }
+  public bool close() { bool closed = Module1.KduCompressedIoClose(_kref); _kref = null; return closed; }
 }
 }

@@ -259,7 +259,8 @@ namespace BrateRa.Dicom.Codec
 	}
 
 	/// <summary>
-	/// Encapsulated pixel data: one fragment a frame, with the lossy compression history of the data set.
+	/// Encapsulated pixel data, with the lossy compression history of the data set. A frame takes the fragments that
+	/// the basic offset table puts in it; without a table, one fragment is a frame, or all are where the image has one.
 	/// </summary>
 	public class DicomCompressedPixelData : DicomPixelData
 	{
@@ -273,7 +274,19 @@ namespace BrateRa.Dicom.Codec
 			TransferSyntax = file.TransferSyntax;
 			var pixelData = file.DataSet[DicomTags.PixelData];
 			if (pixelData != null && pixelData.Fragments != null)
-				_frames.AddRange(pixelData.Fragments);
+			{
+				var table = pixelData.OffsetTable ?? new byte[0];
+				long position = 0;
+				foreach (var fragment in pixelData.Fragments)
+				{
+					int frame = table.Length >= 4 ? Enumerable.Range(0, table.Length / 4).Count(i => BitConverter.ToUInt32(table, i * 4) <= position) - 1 : NumberOfFrames == 1 ? 0 : _frames.Count;
+					if (frame < _frames.Count)
+						_frames[frame] = _frames[frame].Concat(fragment).ToArray();
+					else
+						_frames.Add(fragment);
+					position += 8 + fragment.Length;
+				}
+			}
 			NumberOfFrames = _frames.Count;
 			LossyImageCompression = file.DataSet.GetString(DicomTags.LossyImageCompression, null);
 		}

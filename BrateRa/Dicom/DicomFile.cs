@@ -33,12 +33,13 @@ namespace BrateRa.Dicom
 		public bool ExplicitVr { get; }
 		public bool Encapsulated { get; }
 
+		/// <summary>
+		/// A syntax that is not listed is taken as an explicit VR little endian one with encapsulated pixel data.
+		/// </summary>
 		public static TransferSyntax GetTransferSyntax(string uid)
 		{
-			var syntax = _all.FirstOrDefault(t => t.UidString == (uid ?? "").TrimEnd('\0', ' '));
-			if (syntax == null)
-				throw new DicomException("Unsupported transfer syntax " + uid);
-			return syntax;
+			uid = (uid ?? "").TrimEnd('\0', ' ');
+			return _all.FirstOrDefault(t => t.UidString == uid) ?? new TransferSyntax(uid, uid, true, true);
 		}
 
 		public override string ToString()
@@ -111,8 +112,8 @@ namespace BrateRa.Dicom
 	}
 
 	/// <summary>
-	/// One attribute: its value representation and raw value bytes (little endian), or the fragments of
-	/// encapsulated pixel data.
+	/// One attribute: its value representation and raw value bytes (little endian), or the basic offset table and
+	/// the fragments of encapsulated pixel data.
 	/// </summary>
 	public sealed class DicomAttribute
 	{
@@ -127,6 +128,7 @@ namespace BrateRa.Dicom
 		public string Vr { get; }
 		public byte[] Value { get; set; }
 		public List<byte[]> Fragments { get; set; }
+		public byte[] OffsetTable { get; set; }
 
 		public override string ToString()
 		{
@@ -336,7 +338,10 @@ namespace BrateRa.Dicom
 			if (length == 0xFFFFFFFF)
 			{
 				if (tag == DicomTags.PixelData)
-					return new DicomAttribute(tag, vr, null) { Fragments = ReadFragments(reader) };
+				{
+					var items = ReadFragments(reader);
+					return new DicomAttribute(tag, vr, null) { OffsetTable = items.FirstOrDefault(), Fragments = items.Skip(1).ToList() };
+				}
 				SkipUndefinedLength(reader);
 				return null;
 			}
@@ -346,17 +351,13 @@ namespace BrateRa.Dicom
 		private static List<byte[]> ReadFragments(BinaryReader reader)
 		{
 			var fragments = new List<byte[]>();
-			bool offsetTable = true;
 			while (true)
 			{
 				uint tag = ((uint)reader.ReadUInt16() << 16) | reader.ReadUInt16();
 				uint length = reader.ReadUInt32();
 				if (tag == 0xFFFEE0DD)
 					return fragments;
-				var data = reader.ReadBytes((int)length);
-				if (!offsetTable)
-					fragments.Add(data);
-				offsetTable = false;
+				fragments.Add(reader.ReadBytes((int)length));
 			}
 		}
 
@@ -403,7 +404,7 @@ namespace BrateRa.Dicom
 				writer.Write(attribute.Value);
 				return;
 			}
-			WriteItem(writer, 0xFFFEE000, new byte[0]);
+			WriteItem(writer, 0xFFFEE000, attribute.OffsetTable ?? new byte[0]);
 			foreach (var fragment in attribute.Fragments)
 				WriteItem(writer, 0xFFFEE000, fragment.Length % 2 == 0 ? fragment : fragment.Concat(new byte[1]).ToArray());
 			WriteItem(writer, 0xFFFEE0DD, new byte[0]);

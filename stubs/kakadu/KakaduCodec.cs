@@ -1,6 +1,6 @@
 // Stand-in for the native Kakadu library: the functions that the JPEG 2000 codec reaches. Code-stream creation from
-// parameters, stripe compression and decompression and the non-native compressed source and target do the real work,
-// handing the coding to the OpenJPEG port of the PdfPig.Filters.Jpx.OpenJpeg package.
+// parameters, stripe compression and decompression, the non-native compressed source and target and the disposal of
+// these objects do the real work, handing the coding to the OpenJPEG port of the PdfPig.Filters.Jpx.OpenJpeg package.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,19 +11,24 @@ using OpenJpeg;
 using OpenJpeg.Internal;
 
 /// <summary>
-/// The managed objects that stand for native Kakadu objects; a native pointer holds the index of its object here.
+/// The managed objects that stand for native Kakadu objects; a native pointer holds the index of its object here. The
+/// slot of a freed object is taken again by the next new one.
 /// </summary>
 internal static unsafe class KakaduObjects
 {
 	private static readonly List<object> _objects = new List<object> { null };
+	private static readonly Stack<int> _freeSlots = new Stack<int>();
 
 	public static T* New<T>(object value) where T : unmanaged
 	{
 		var pointer = (int*)Marshal.AllocHGlobal(sizeof(int));
 		lock (_objects)
 		{
-			*pointer = _objects.Count;
-			_objects.Add(value);
+			*pointer = _freeSlots.Count > 0 ? _freeSlots.Pop() : _objects.Count;
+			if (*pointer == _objects.Count)
+				_objects.Add(value);
+			else
+				_objects[*pointer] = value;
 		}
 		return (T*)pointer;
 	}
@@ -41,7 +46,10 @@ internal static unsafe class KakaduObjects
 		if (pointer == null)
 			return;
 		lock (_objects)
+		{
 			_objects[*(int*)pointer] = null;
+			_freeSlots.Push(*(int*)pointer);
+		}
 		Marshal.FreeHGlobal((IntPtr)pointer);
 	}
 }
@@ -169,8 +177,8 @@ internal unsafe partial class Module1
 	internal static kdu_compressed_target_nonnative* KduCompressedTargetNonnativeCreate() { return KakaduObjects.New<kdu_compressed_target_nonnative>(new KakaduIo()); }
 	internal static void KduBindNonnative(kdu_compressed_source* self, object managed) { KakaduObjects.Get<KakaduIo>(self).Managed = managed; }
 	internal static void KduBindNonnative(kdu_compressed_target* self, object managed) { KakaduObjects.Get<KakaduIo>(self).Managed = managed; }
-	internal static bool KduCompressedIoClose(kdu_compressed_source* self) { return self != null; }
-	internal static bool KduCompressedIoClose(kdu_compressed_target* self) { return self != null; }
+	internal static bool KduCompressedIoClose(kdu_compressed_source* self) { KakaduObjects.Free(self); return self != null; }
+	internal static bool KduCompressedIoClose(kdu_compressed_target* self) { KakaduObjects.Free(self); return self != null; }
 
 	internal static void KduSourcePushData(kdu_compressed_source_nonnative* self, byte[] data, int offset, int count)
 	{
@@ -269,7 +277,7 @@ internal unsafe partial class Module1
 		// Kakadu's default of five decomposition levels, fewer where the image is too small for them.
 		parameters.NumberOfResolutions = Math.Min(6, (int)Math.Floor(Math.Log(Math.Min(cs.Rows, cs.Columns), 2)) + 1);
 		if (coder.LayerSizes != null && coder.LayerSizes[0] > 0)
-			parameters.Rates[0] = (float)((double)cs.Rows * cs.Columns * cs.Components * ((precision + 7) / 8) / coder.LayerSizes[0]);
+			parameters.Rates[0] = (float)((double)cs.Rows * cs.Columns * cs.Components * precision / 8 / coder.LayerSizes[0]);
 		var output = new MemoryStream();
 		var encoder = new CompressionInfo(false, CodecFormat.Jpeg2K);
 		if (!encoder.SetupEncoder(parameters, image) || !encoder.StartCompress(encoder.OpenCIO(output, false)) || !encoder.Encode() || !encoder.EndCompress())
@@ -284,5 +292,26 @@ internal unsafe partial class Module1
 	{
 		var coder = KakaduObjects.Get<KakaduStripeCoder>(self);
 		return coder.Codestream != null && coder.Row >= coder.Codestream.Rows;
+	}
+}
+
+namespace kdu_mni
+{
+	/// <summary>
+	/// The disposal of the wrappers of the objects that the codec creates: an object the wrapper owns is freed.
+	/// </summary>
+	public unsafe partial class Ckdu_compressed_source
+	{
+		protected virtual void Do_dispose(bool in_dispose) { if (!_natively_owned) KakaduObjects.Free(_kref); _kref = null; }
+	}
+
+	public unsafe partial class Ckdu_compressed_target
+	{
+		protected virtual void Do_dispose(bool in_dispose) { if (!_natively_owned) KakaduObjects.Free(_kref); _kref = null; }
+	}
+
+	public unsafe partial class Ckdu_params
+	{
+		protected virtual void Do_dispose(bool in_dispose) { if (!_natively_owned) KakaduObjects.Free(_kref); _kref = null; }
 	}
 }

@@ -47,19 +47,7 @@ namespace kdu_mni { public unsafe partial class Ckdu_region_decompressor
 }
 }
 
-namespace kdu_mni { public unsafe partial class Ckdu_compressed_target
-{
-	protected virtual void Do_dispose(bool in_dispose) { }
-}
-}
-
 namespace kdu_mni { public unsafe partial class Cjpx_source
-{
-	protected virtual void Do_dispose(bool in_dispose) { }
-}
-}
-
-namespace kdu_mni { public unsafe partial class Ckdu_compressed_source
 {
 	protected virtual void Do_dispose(bool in_dispose) { }
 }
@@ -67,7 +55,6 @@ namespace kdu_mni { public unsafe partial class Ckdu_compressed_source
 
 namespace kdu_mni { public unsafe partial class Ckdu_params
 {
-	protected virtual void Do_dispose(bool in_dispose) { }
 	public unsafe void finalize(bool a0) { throw new global::System.NotSupportedException("Kakadu finalize is not available in this build."); }
 }
 }
