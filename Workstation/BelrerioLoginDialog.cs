@@ -71,9 +71,16 @@ namespace BELRERIO
 			set { _roleInTrial.Text = value; }
 		}
 
+		/// <summary>
+		/// The number as typed: under Mono the box's value takes typed text only once the focus leaves the box.
+		/// </summary>
 		public int NumberWithinRoleOfClinicalTrial
 		{
-			get { return (int)_numberWithinRole.Value; }
+			get
+			{
+				decimal typed;
+				return (int)(decimal.TryParse(_numberWithinRole.Text, out typed) ? Math.Max(_numberWithinRole.Minimum, Math.Min(_numberWithinRole.Maximum, typed)) : _numberWithinRole.Value);
+			}
 			set { _numberWithinRole.Value = value; }
 		}
 

@@ -162,5 +162,23 @@ namespace Tests
 			Assert.Equal("Film Two", print.SelectedPrinter.Name);
 			Assert.Contains("FILM2@127.0.0.1:1040", message);
 		}
+
+		[Fact]
+		public void PrintScreenWithNoPrinterCanOnlyBeCancelled()
+		{
+			SavePrinters();
+			bool[] enabled = null;
+			Ui.When<Form>(f =>
+			{
+				var cancel = Ui.Find<Button>(f, "_cancelButton");
+				enabled = new[] { cancel.Enabled, Ui.Find<Button>(f, "_okButton").Enabled };
+				if (cancel.Enabled)
+					cancel.PerformClick();
+				else
+					f.Close();
+			}, f => f.Text == "DICOM Print" && Ui.Find<Label>(f, "_messageDescriptionLabel").Text == "No DICOM printer is configured.");
+			Assert.Equal(ApplicationComponentExitCode.None, ApplicationComponent.LaunchAsDialog(new DicomPrintComponent(), "DICOM Print"));
+			Assert.Equal(new[] { true, false }, enabled);
+		}
 	}
 }

@@ -82,20 +82,26 @@ namespace Tests
 			WithStandIn(log =>
 			{
 				LicenseActivationComponent component = null;
+				string shown = null;
 				WhenMessage(SR.MessageEnterLicenseKey, f =>
 				{
 					component = (LicenseActivationComponent)((BrateRa.Desktop.View.WinForms.ApplicationComponentUserControl)f.Controls[0]).Component;
-					Ui.Find<TextBox>(f, "_licenseKey").Text = "  ";
+					Ui.Find<TextBox>(f, "_licenseKey").Text = "ABCD-1234";
 					Ui.Find<Button>(f, "_acceptButton").PerformClick();
-					Ui.AnswerMessageBox("No");
-					Ui.Find<Button>(f, "_cancelButton").PerformClick();
-					typeof(LicenseActivationComponent).GetMethod("Exit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(component, new object[] { ApplicationComponentExitCode.None });
+					WhenMessage(SR.MessageLicenseKeyInvalid, g =>
+					{
+						Ui.Find<TextBox>(g, "_licenseKey").Text = "  ";
+						Ui.Find<Button>(g, "_acceptButton").PerformClick();
+						shown = Text(g, "_message");
+						Ui.AnswerMessageBox("No");
+						Ui.Find<Button>(g, "_cancelButton").PerformClick();
+						typeof(LicenseActivationComponent).GetMethod("Exit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(component, new object[] { ApplicationComponentExitCode.None });
+					});
 				});
 				Launch();
 				Assert.True(component.HasValidationErrors);
-				Assert.True(component.ValidationVisible);
-				Assert.Equal(SR.MessageEnterLicenseKey, component.Message);
-				Assert.DoesNotContain("refused", log());
+				Assert.Equal(SR.MessageEnterLicenseKey, shown);
+				Assert.DoesNotContain("refused licence key '  '", log());
 			});
 		}
 

@@ -53,7 +53,7 @@ namespace Tests
 		{
 			AimSettings.Default.UserName = "Jane Roe";
 			AimSettings.Default.UserRoleInTrial = "Reader";
-			AimSettings.Default.UserNumberWitinRoleOfClinicalTrial = 2;
+			AimSettings.Default.UserNumberWitinRoleOfClinicalTrial = 0;
 			AimSettings.Default.Save();
 			string prefilled = null, title = null;
 			Ui.When<LoginForm>(f => SignIn(f, "jroe", "pw"));
@@ -61,7 +61,7 @@ namespace Tests
 			{
 				prefilled = d.UserName + "/" + d.RoleInTrial + "/" + d.NumberWithinRoleOfClinicalTrial;
 				d.LoginName = "jroe";
-				d.NumberWithinRoleOfClinicalTrial = 3;
+				Ui.Find<TextBox>(Ui.Find<NumericUpDown>(d, "_numberWithinRole")).Single().Text = "3";
 				Ui.Find<Button>(d, "_okButton").PerformClick();
 				Ui.When<Form>(l =>
 				{
@@ -73,7 +73,7 @@ namespace Tests
 				Ui.When<Form>(w => { title = w.Text; w.Close(); }, w => w.GetType().Name == "MainWindow");
 			});
 			Assert.Equal(0, Workstation.Program.Main(new string[0]));
-			Assert.Equal("Jane Roe/Reader/2", prefilled);
+			Assert.Equal("Jane Roe/Reader/0", prefilled);
 			Assert.Equal(ProductInformation.Name, title);
 			var saved = new AimSettings();
 			Assert.Equal("jroe", saved.UserLoginName);

@@ -79,7 +79,7 @@ namespace DicomPrintUi
             this._cancelButton.Text = "Cancel";
             this._cancelButton.Anchor = AnchorStyles.Right;
             this._cancelButton.Click += new EventHandler(this._cancelButton_Click);
-            var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Fill, AutoSize = true };
+            var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Bottom, AutoSize = true };
             buttons.Controls.Add(this._cancelButton);
             buttons.Controls.Add(this._okButton);
             // 
@@ -90,20 +90,18 @@ namespace DicomPrintUi
             this._mainTableLayoutPanel.ColumnCount = 2;
             this._mainTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 55f));
             this._mainTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 45f));
-            this._mainTableLayoutPanel.RowCount = 3;
+            this._mainTableLayoutPanel.RowCount = 2;
             this._mainTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 76f));
             this._mainTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
-            this._mainTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this._mainTableLayoutPanel.Controls.Add(this._headerPanel, 0, 0);
             this._mainTableLayoutPanel.SetColumnSpan(this._headerPanel, 2);
             this._mainTableLayoutPanel.Controls.Add(this._dataGridView, 0, 1);
             this._mainTableLayoutPanel.Controls.Add(this._editorPanel, 1, 1);
-            this._mainTableLayoutPanel.Controls.Add(buttons, 0, 2);
-            this._mainTableLayoutPanel.SetColumnSpan(buttons, 2);
             // 
             // DicomPrintComponentControl
             // 
             this.Controls.Add(this._mainTableLayoutPanel);
+            this.Controls.Add(buttons);
             this.Name = "DicomPrintComponentControl";
             this.Size = new Size(720, 420);
             this.ResumeLayout(false);

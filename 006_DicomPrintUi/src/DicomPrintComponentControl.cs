@@ -44,8 +44,8 @@ namespace DicomPrintUi
             _dataGridView.Table = _component.Table;
             _dataGridView.DataBindings.Add("Selection", _component, "SelectedItems", true, DataSourceUpdateMode.OnPropertyChanged);
 
-            // Disabling the main layout panel greys out the grid, the buttons and the embedded
-            // viewer together.
+            // Disabling the main layout panel greys out the grid and the embedded viewer together;
+            // the buttons sit outside it, so Cancel stays available.
             _mainTableLayoutPanel.DataBindings.Add("Enabled", _component, "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
             _titleLabel.DataBindings.Add("Text", _component, "NoChanges", true, DataSourceUpdateMode.OnPropertyChanged);
 

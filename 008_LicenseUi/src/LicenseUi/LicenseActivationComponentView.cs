@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using BrateRa.Common;
 using BrateRa.Desktop;
@@ -48,6 +49,11 @@ namespace LicenseUi
 			cancel.DataBindings.Add("Enabled", component, "ButtonsEnabled", true, DataSourceUpdateMode.Never);
 			accept.Click += delegate { component.Accept(); };
 			cancel.Click += delegate { component.Close(); };
+			component.ValidationVisibleChanged += delegate
+			{
+				if (component.ValidationVisible)
+					message.Text = string.Join(" ", ((ApplicationComponent)component).Validation.GetResults(component).Where(r => !r.Success).Select(r => r.Message));
+			};
 
 			var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Dock = DockStyle.Fill };
 			buttons.Controls.AddRange(new Control[] { cancel, accept });
