@@ -276,10 +276,11 @@ namespace BrateRa.Dicom.Codec
 			if (pixelData != null && pixelData.Fragments != null)
 			{
 				var table = pixelData.OffsetTable ?? new byte[0];
+				var offsets = Enumerable.Range(0, table.Length / 4).Select(i => BitConverter.ToUInt32(table, i * 4)).ToList();
 				long position = 0;
 				foreach (var fragment in pixelData.Fragments)
 				{
-					int frame = table.Length >= 4 ? Enumerable.Range(0, table.Length / 4).Count(i => BitConverter.ToUInt32(table, i * 4) <= position) - 1 : NumberOfFrames == 1 ? 0 : _frames.Count;
+					int frame = offsets.Count > 0 ? offsets.Count(o => o <= position) - 1 : NumberOfFrames == 1 ? 0 : _frames.Count;
 					if (frame < _frames.Count)
 						_frames[frame] = _frames[frame].Concat(fragment).ToArray();
 					else
