@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using BrateRa.Common;
 using kdu_mni;
 
@@ -47,9 +48,9 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 			{
 				string value = element.Attributes["ratio"].Value;
 				float ratio;
-				// Parsing uses the current culture, so a ratio such as "7.5" may fail on a machine
-				// whose decimal separator is a comma.
-				if (!float.TryParse(value, out ratio))
+				// Parsing uses the invariant culture, so a ratio such as "7.5" is read the same on
+				// every machine.
+				if (!float.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out ratio))
 					throw new ApplicationException("Invalid compression ratio for the JPEG 2000 lossy codec: " + value);
 				p.Ratio = ratio;
 			}
