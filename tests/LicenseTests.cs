@@ -164,6 +164,7 @@ namespace Tests
 				Ui.When<PasswordDialog>(d =>
 				{
 					Assert.False(Ui.Find<Button>(d, "_acceptButton").Visible);
+					Assert.True(Ui.Find<Panel>(d, "_messagePanel").Visible);
 					Ui.Find<Button>(d, "_cancelButton").PerformClick();
 				});
 				Assert.False(promptOnly.Show(null));

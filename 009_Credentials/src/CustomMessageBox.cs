@@ -77,7 +77,7 @@ namespace Credentials
             Text = BrateRa.Desktop.Application.Name;
             _message.Text = prompt;
             _passwordPanel.Visible = false;
-            _messagePanel.Visible = false;
+            _messagePanel.Visible = true;
             _usernamePanel.Visible = false;
             _acceptButton.Visible = false;
         }
