@@ -30,13 +30,17 @@ namespace Credentials
         }
 
         /// <summary>
-        /// The getter reads Enabled while the setter changes only ReadOnly, so setting this does
-        /// not alter what the getter returns.
+        /// The getter reads Enabled, and the setter changes Enabled on the user name and password
+        /// boxes, so setting this alters what the getter returns.
         /// </summary>
         public bool IsInputLocked
         {
             get { return !_userName.Enabled; }
-            set { _userName.ReadOnly = _errorMessage.ReadOnly = value; }
+            set
+            {
+                _userName.Enabled = _password.Enabled = !value;
+                _userName.ReadOnly = _errorMessage.ReadOnly = value;
+            }
         }
 
         public bool IsStatusHidden
