@@ -140,7 +140,7 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
             // is decoded and newPixelData is left unchanged.
             for (int i = 0; i < oldPixelData.NumberOfFrames; ++i)
             {
-                DecodeFrame(i, oldPixelData, newPixelData, parameters);
+                DecodeFrame(i, oldPixelData, newPixelData, param);
             }
         }
     }
