@@ -138,11 +138,7 @@ namespace Tests
 				Assert.Contains("SQL Server installed: False", Run(manifest, payload, "uninstall"));
 				Assert.Equal("/ConfigurationFile=" + Path.Combine(payload, "SQLServer", "previoussqlserver", "ConfigurationFileUninstall.ini"), File.ReadAllText(Path.Combine(payload, "SQLServer", "previoussqlserver", "setup.log")).Trim());
 				using (var key = Registry.LocalMachine.CreateSubKey(SqlVersionKey))
-				{
 					key.SetValue("CurrentVersion", "12.0.2000.8");
-					using (var instance = key.CreateSubKey("SQLEXPRESS"))
-						instance.SetValue("CurrentVersion", "12.0.2000.8");
-				}
 				Assert.Contains("Deprecated SQL Server installed: True (12.0.2000.8)", Run(manifest, payload, "check"));
 				File.WriteAllText(manifest, File.ReadAllText(manifest).Replace(" version=\"14.0.1000.169\"", ""));
 				Assert.Contains("The manifest is not valid: NullReferenceException", Run(manifest, payload, "check"));

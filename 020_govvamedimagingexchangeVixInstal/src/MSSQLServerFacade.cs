@@ -420,9 +420,9 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
         }
 
         /// <summary>
-        /// Unlike IsSQLServerInstalled, this opens the 64-bit view and reads CurrentVersion from
-        /// the first subkey instead of from the key itself. It returns null when the key is missing
-        /// or has no subkeys.
+        /// Unlike IsSQLServerInstalled, this opens the 64-bit view. It reads CurrentVersion from
+        /// the key itself, falling back to the first subkey. It returns null when the key is missing
+        /// or neither holds the value.
         /// </summary>
         private static string GetInstalledSQLServerVersion()
         {
@@ -447,7 +447,12 @@ namespace gov.va.med.imaging.exchange.VixInstaller.business
                 // throws here, and callers do not catch it.
                 using (RegistryKey registryKey = key.OpenSubKey(keyName, true))
                 {
-                    if (registryKey != null && registryKey.SubKeyCount > 0)
+                    object ownValue = registryKey != null ? registryKey.GetValue("CurrentVersion") : null;
+                    if (ownValue != null)
+                    {
+                        version = ownValue.ToString();
+                    }
+                    else if (registryKey != null && registryKey.SubKeyCount > 0)
                     {
                         string[] subKeyNames = registryKey.GetSubKeyNames();
 

@@ -37,11 +37,7 @@ namespace SqlServerSetup
 				return 1;
 			}
 			using (var key = Registry.LocalMachine.CreateSubKey(VersionKey))
-			{
 				key.SetValue("CurrentVersion", version);
-				using (var instance = key.CreateSubKey("SQLEXPRESS"))
-					instance.SetValue("CurrentVersion", version);
-			}
 			return 0;
 		}
 	}
