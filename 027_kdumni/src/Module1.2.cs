@@ -121,7 +121,7 @@ internal partial class Module1
 	{
 		// Equality requires the check to hold in both directions, so one set only contained in the
 		// other does not count.
-		return ((((bzm(self, rhs, false)) && (bzm(rhs, self, false))) ? 1 : 0) != 0);
+		return ((((bzm(self, rhs, empty_set_defaults_to_zero)) && (bzm(rhs, self, empty_set_defaults_to_zero))) ? 1 : 0) != 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
