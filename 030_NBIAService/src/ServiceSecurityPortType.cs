@@ -79,7 +79,7 @@ namespace NBIAService {
         
         // CODEGEN: Generating message contract since the operation GetMultipleResourceProperties is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="http://security.introduce.cagrid.nci.nih.gov/ServiceSecurity/ServiceSecurityPortType/Get" +
-            "MultipleResourcePropertiesRequest", ReplyAction="http://security.introduce.cagrid.nci.nih.gov/ServiceSecurity/ServiceSecurityPorty" +
+            "MultipleResourcePropertiesRequest", ReplyAction="http://security.introduce.cagrid.nci.nih.gov/ServiceSecurity/ServiceSecurityPortTy" +
             "pe/GetMultipleResourcePropertiesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(NBIAService.docs.oasisopen.org.wsrf._2004._06.wsrfWSResourceProperties1._2draft01.xsd.InvalidResourcePropertyQNameFaultType), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="InvalidResourcePropertyQNameFault", Namespace="http://docs.oasis-open.org/wsrf/2004/06/wsrf-WS-ResourceProperties-1.2-draft-01.xsd")]
         [System.ServiceModel.FaultContractAttribute(typeof(NBIAService.docs.oasisopen.org.wsrf._2004._06.wsrfWSResourceProperties1._2draft01.xsd.ResourceUnknownFaultType), Action="http://www.w3.org/2005/08/addressing/soap/fault", Name="ResourceUnknownFault", Namespace="http://docs.oasis-open.org/wsrf/2004/06/wsrf-WS-ResourceProperties-1.2-draft-01.xsd")]
