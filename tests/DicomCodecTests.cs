@@ -112,9 +112,19 @@ namespace Tests
 			var factory = new Jpeg2000CodecFactory();
 			var document = new XmlDocument();
 			document.LoadXml("<codec ratio=\"12.5\" flip-pixel-data=\"false\" />");
-			var parameters = (Jpeg2000CodecParameters)factory.GetCodecParameters(document);
-			Assert.Equal(12.5f, parameters.Ratio);
-			Assert.False(parameters.ConvertPaletteToRGB);
+			var culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				var parameters = (Jpeg2000CodecParameters)factory.GetCodecParameters(document);
+				Assert.Equal(12.5f, parameters.Ratio);
+				Assert.False(parameters.ConvertPaletteToRGB);
+				Assert.Equal(12.5f, ((DicomJpeg2000Parameters)new DicomJpeg2000LossyCodecFactory().GetCodecParameters(document)).Rate);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 			document.LoadXml("<codec ratio=\"twelve\" />");
 			Assert.Equal("Invalid compression ratio for the JPEG 2000 lossy codec: twelve", Assert.Throws<ApplicationException>(() => factory.GetCodecParameters(document)).Message);
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using BrateRa.Common;
 using BrateRa.Dicom.Codec;
@@ -25,11 +26,11 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 
             XmlElement docEl = parms.DocumentElement;
             // ratio is required. Without it the indexer returns null and reading Value throws
-            // NullReferenceException. It is parsed in the current culture's number format, and any
+            // NullReferenceException. It is parsed in the invariant culture's number format, and any
             // number that parse accepts becomes the rate.
             string value = docEl.Attributes["ratio"].Value;
             float temp;
-            if (!float.TryParse(value, out temp))
+            if (!float.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out temp))
                 throw new ApplicationException("Invalid compression ratio specified for JPEG 2000 Lossy: " + value);
 
             codecParms.Rate = temp;
