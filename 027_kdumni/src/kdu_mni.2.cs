@@ -517,7 +517,14 @@ public unsafe partial class Cjp2_input_box :
 		// A fresh locator is built on every call, so no position is shared between calls; the
 		// two-argument open does the actual work.
 		loc = new Cjp2_locator();
-		result = this.open((Cjp2_family_src) src, (Cjp2_locator) loc);
+		try
+		{
+			result = this.open((Cjp2_family_src) src, (Cjp2_locator) loc);
+		}
+		finally
+		{
+			loc.Dispose();
+		}
 		return result;
 	}
 
