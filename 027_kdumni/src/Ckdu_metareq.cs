@@ -53,9 +53,9 @@ namespace kdu_mni
         unsafe Int64 __property_get_box_type()
         {
         Int64 tmp_result;
-        // box_type is read through the flags accessor, and the value comes back as a 64-bit
+        // box_type is read through its own accessor, and the value comes back as a 64-bit
         // integer.
-        tmp_result = Module1.KduMetareqGetFlags(this._get_kref());
+        tmp_result = Module1.KduMetareqGetBoxType(this._get_kref());
         return tmp_result;
         }
         public

@@ -130,15 +130,15 @@ internal partial class Module1
 		return bdt(self, rhs);
 	}
 
-	internal unsafe static uint KduMetareqGetFlags(kdu_metareq* self)
+	internal unsafe static uint KduMetareqGetBoxType(kdu_metareq* self)
 	{
-		// The flags are the first 4 bytes reinterpreted as unsigned, so bit patterns carry over
+		// The box type is the first 4 bytes reinterpreted as unsigned, so bit patterns carry over
 		// unchanged.
 		return (uint)*(int*)self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool KduWindowEqualsBasic(kdu_window* self, kdu_window* rhs)
+	internal unsafe static bool KduWindowContains(kdu_window* self, kdu_window* rhs)
 	{
 		return (cjd(self, rhs) && bee(self, rhs));
 	}
@@ -146,9 +146,9 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KduWindowEqualsFull(kdu_window* self, kdu_window* rhs)
 	{
-		// The basic comparison is run with the operands swapped, so the full test also covers the
+		// The containment test is run with the operands swapped, so the full test also covers the
 		// reverse direction.
-		return ((cje(self, rhs)) && (bee(self, rhs)) && KduWindowEqualsBasic(rhs, self));
+		return ((cje(self, rhs)) && (bee(self, rhs)) && KduWindowContains(rhs, self));
 	}
 
 	internal unsafe static void KduWindowPrefsReset(kdu_window_prefs* self)

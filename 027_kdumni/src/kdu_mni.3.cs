@@ -409,7 +409,7 @@ namespace kdu_mni {
 		public Boolean contains(Ckdu_window rhs)
 		{
 			Boolean res;
-			 { unsafe { kdu_window *ckd__rhs=rhs._get_kref();  unsafe { res = Module1.KduWindowEqualsBasic(_get_kref(),ckd__rhs); }  } }
+			 { unsafe { kdu_window *ckd__rhs=rhs._get_kref();  unsafe { res = Module1.KduWindowContains(_get_kref(),ckd__rhs); }  } }
 			return res;
 		}
 		public Boolean imagery_equals(Ckdu_window rhs)
