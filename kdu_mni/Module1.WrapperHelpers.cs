@@ -66,7 +66,7 @@ internal partial class Module1
 		// Bit 0 of flags selects whether the storage is freed as well. Cleanup always runs first,
 		// so delete never receives an object whose members are still live. The pointer is returned
 		// whichever way flags is set.
-		bcf(self);
+		jpx_roi_editor_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -121,13 +121,13 @@ internal partial class Module1
 	{
 		// Equality requires the check to hold in both directions, so one set only contained in the
 		// other does not count.
-		return ((((bzm(self, rhs, empty_set_defaults_to_zero)) && (bzm(rhs, self, empty_set_defaults_to_zero))) ? 1 : 0) != 0);
+		return ((((kdu_range_set_contains(self, rhs, empty_set_defaults_to_zero)) && (kdu_range_set_contains(rhs, self, empty_set_defaults_to_zero))) ? 1 : 0) != 0);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KduMetareqEquals(kdu_metareq* self, kdu_metareq* rhs)
 	{
-		return bdt(self, rhs);
+		return kdu_metareq_equals(self, rhs);
 	}
 
 	internal unsafe static uint KduMetareqGetBoxType(kdu_metareq* self)
@@ -140,7 +140,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KduWindowContains(kdu_window* self, kdu_window* rhs)
 	{
-		return (cjd(self, rhs) && bee(self, rhs));
+		return (kdu_window_imagery_contains(self, rhs) && kdu_window_metareq_contains(self, rhs));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -148,19 +148,19 @@ internal partial class Module1
 	{
 		// The containment test is run with the operands swapped, so the full test also covers the
 		// reverse direction.
-		return ((cje(self, rhs)) && (bee(self, rhs)) && KduWindowContains(rhs, self));
+		return ((kdu_window_imagery_equals(self, rhs)) && (kdu_window_metareq_contains(self, rhs)) && KduWindowContains(rhs, self));
 	}
 
 	internal unsafe static void KduWindowPrefsReset(kdu_window_prefs* self)
 	{
-		cbb(self);
+		kdu_window_prefs_init(self);
 	}
 
 	internal unsafe static void KduWindowPrefsAssign(kdu_window_prefs* self, kdu_window_prefs* src)
 	{
 		// The target is reset before copying, so no settings from its previous state carry over.
-		cbb(self);
-		cbc(self, src);
+		kdu_window_prefs_init(self);
+		kdu_window_prefs_copy_from(self, src);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -230,13 +230,13 @@ internal partial class Module1
 	internal unsafe static void KduVideoSourceDestroy(kdu_compressed_video_source* self)
 	{
 		// The video source is torn down through its compressed-source base.
-		auu((kdu_compressed_source*)self);
+		kdu_compressed_source_destructor((kdu_compressed_source*)self);
 	}
 
 	internal unsafe static void KduVideoTargetDestroy(kdu_compressed_video_target* self)
 	{
 		// The video target is torn down through its compressed-target base.
-		avf((kdu_compressed_target*)self);
+		kdu_compressed_target_destructor((kdu_compressed_target*)self);
 	}
 
 	internal unsafe static mj2_source* Mj2SourceReset(mj2_source* self)
@@ -267,7 +267,7 @@ internal partial class Module1
 
 	internal unsafe static void KduTiffdirReset(kdu_tiffdir* self)
 	{
-		bpz(self);
+		kdu_tiffdir_close(self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -286,7 +286,7 @@ internal partial class Module1
 
 	internal unsafe static void KduServeDestroy(kdu_serve* self)
 	{
-		buk(self);
+		kdu_serve_destructor(self);
 	}
 
 	internal unsafe static kdu_ilayer_ref* KduIlayerRefReset(kdu_ilayer_ref* self)
@@ -507,7 +507,7 @@ internal partial class Module1
 
 	internal unsafe static void* JpxFrameExpanderDestroy(jpx_frame_expander* self, uint flags)
 	{
-		bbj(self);
+		jpx_frame_expander_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -517,7 +517,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduBlockDecoderDestroy(kdu_block_decoder* self, uint flags)
 	{
-		bkf(self);
+		kdu_block_decoder_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -527,7 +527,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduBlockEncoderDestroy(kdu_block_encoder* self, uint flags)
 	{
-		bkd(self);
+		kdu_block_encoder_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -537,7 +537,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduChannelMappingDestroy(kdu_channel_mapping* self, uint flags)
 	{
-		bjr(self);
+		kdu_channel_mapping_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -547,7 +547,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduRangeSetDestroy(kdu_range_set* self, uint flags)
 	{
-		bzk(self);
+		kdu_range_set_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -557,7 +557,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduSampleAllocatorDestroy(kdu_sample_allocator* self, uint flags)
 	{
-		axj(self);
+		kdu_sample_allocator_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -610,7 +610,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduWindowDestroy(kdu_window* self, uint flags)
 	{
-		ciy(self);
+		kdu_window_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -620,7 +620,7 @@ internal partial class Module1
 
 	internal unsafe static void* KduWindowModelDestroy(kdu_window_model* self, uint flags)
 	{
-		bfe(self);
+		kdu_window_model_destructor(self);
 		if ((flags & 1u) != 0U)
 		{
 			delete(self);
@@ -639,7 +639,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ad* AllocCacheHandle(ad* self)
+	internal unsafe static CacheHandle* AllocCacheHandle(CacheHandle* self)
 	{
 		// Allocates a normal handle with no target yet. Its value is stored in the first 8 bytes
 		// of the native struct, and the same bytes are read back by the Bind, Get and Free helpers
@@ -650,7 +650,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeCacheHandle(ad* self)
+	internal unsafe static void FreeCacheHandle(CacheHandle* self)
 	{
 		// Free must be called exactly once per Alloc. Converting a zero value to GCHandle throws
 		// InvalidOperationException, so a second Free after the field has been zeroed fails
@@ -662,7 +662,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ad* BindCacheHandle(ad* self, kdu_mni.Ckdu_cache value)
+	internal unsafe static CacheHandle* BindCacheHandle(CacheHandle* self, kdu_mni.Ckdu_cache value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -673,7 +673,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_cache GetCacheFromHandle(ad* self)
+	internal unsafe static kdu_mni.Ckdu_cache GetCacheFromHandle(CacheHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -683,7 +683,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ae* AllocClientNotifierHandle(ae* self)
+	internal unsafe static ClientNotifierHandle* AllocClientNotifierHandle(ClientNotifierHandle* self)
 	{
 		// Same pattern as the cache handle: an empty normal handle whose value is kept in the
 		// first 8 bytes of the struct.
@@ -693,7 +693,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeClientNotifierHandle(ae* self)
+	internal unsafe static void FreeClientNotifierHandle(ClientNotifierHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -702,7 +702,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ae* BindClientNotifierHandle(ae* self, kdu_mni.Ckdu_client_notifier value)
+	internal unsafe static ClientNotifierHandle* BindClientNotifierHandle(ClientNotifierHandle* self, kdu_mni.Ckdu_client_notifier value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -711,7 +711,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_client_notifier GetClientNotifierFromHandle(ae* self)
+	internal unsafe static kdu_mni.Ckdu_client_notifier GetClientNotifierFromHandle(ClientNotifierHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -719,7 +719,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static af* AllocCompressedSourceHandle(af* self)
+	internal unsafe static CompressedSourceHandle* AllocCompressedSourceHandle(CompressedSourceHandle* self)
 	{
 		// Same handle pattern, here for a managed compressed source.
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
@@ -728,7 +728,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeCompressedSourceHandle(af* self)
+	internal unsafe static void FreeCompressedSourceHandle(CompressedSourceHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -737,7 +737,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static af* BindCompressedSourceHandle(af* self, kdu_mni.Ckdu_compressed_source_nonnative value)
+	internal unsafe static CompressedSourceHandle* BindCompressedSourceHandle(CompressedSourceHandle* self, kdu_mni.Ckdu_compressed_source_nonnative value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -745,7 +745,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_compressed_source_nonnative GetCompressedSourceFromHandle(af* self)
+	internal unsafe static kdu_mni.Ckdu_compressed_source_nonnative GetCompressedSourceFromHandle(CompressedSourceHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -753,7 +753,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ag* AllocCompressedTargetHandle(ag* self)
+	internal unsafe static CompressedTargetHandle* AllocCompressedTargetHandle(CompressedTargetHandle* self)
 	{
 		// Same handle pattern, here for a managed compressed target.
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
@@ -762,7 +762,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeCompressedTargetHandle(ag* self)
+	internal unsafe static void FreeCompressedTargetHandle(CompressedTargetHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -771,7 +771,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ag* BindCompressedTargetHandle(ag* self, kdu_mni.Ckdu_compressed_target_nonnative value)
+	internal unsafe static CompressedTargetHandle* BindCompressedTargetHandle(CompressedTargetHandle* self, kdu_mni.Ckdu_compressed_target_nonnative value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -779,7 +779,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_compressed_target_nonnative GetCompressedTargetFromHandle(ag* self)
+	internal unsafe static kdu_mni.Ckdu_compressed_target_nonnative GetCompressedTargetFromHandle(CompressedTargetHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -787,7 +787,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ah* AllocMessageHandle(ah* self)
+	internal unsafe static MessageHandle* AllocMessageHandle(MessageHandle* self)
 	{
 		// Same handle pattern, here for a managed message sink.
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
@@ -796,7 +796,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeMessageHandle(ah* self)
+	internal unsafe static void FreeMessageHandle(MessageHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -805,7 +805,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ah* BindMessageHandle(ah* self, kdu_mni.Ckdu_message value)
+	internal unsafe static MessageHandle* BindMessageHandle(MessageHandle* self, kdu_mni.Ckdu_message value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -813,7 +813,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_message GetMessageFromHandle(ah* self)
+	internal unsafe static kdu_mni.Ckdu_message GetMessageFromHandle(MessageHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -821,7 +821,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ai* AllocRegionCompositorHandle(ai* self)
+	internal unsafe static RegionCompositorHandle* AllocRegionCompositorHandle(RegionCompositorHandle* self)
 	{
 		// Same handle pattern, here for a managed region compositor.
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
@@ -830,7 +830,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeRegionCompositorHandle(ai* self)
+	internal unsafe static void FreeRegionCompositorHandle(RegionCompositorHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -839,7 +839,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static ai* BindRegionCompositorHandle(ai* self, kdu_mni.Ckdu_region_compositor value)
+	internal unsafe static RegionCompositorHandle* BindRegionCompositorHandle(RegionCompositorHandle* self, kdu_mni.Ckdu_region_compositor value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -847,7 +847,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_region_compositor GetRegionCompositorFromHandle(ai* self)
+	internal unsafe static kdu_mni.Ckdu_region_compositor GetRegionCompositorFromHandle(RegionCompositorHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -855,7 +855,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static aj* AllocThreadSafeMessageHandle(aj* self)
+	internal unsafe static ThreadSafeMessageHandle* AllocThreadSafeMessageHandle(ThreadSafeMessageHandle* self)
 	{
 		// Same handle pattern, here for a managed thread-safe message sink.
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
@@ -864,7 +864,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeThreadSafeMessageHandle(aj* self)
+	internal unsafe static void FreeThreadSafeMessageHandle(ThreadSafeMessageHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -873,7 +873,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static aj* BindThreadSafeMessageHandle(aj* self, kdu_mni.Ckdu_thread_safe_message value)
+	internal unsafe static ThreadSafeMessageHandle* BindThreadSafeMessageHandle(ThreadSafeMessageHandle* self, kdu_mni.Ckdu_thread_safe_message value)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;
@@ -881,7 +881,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static kdu_mni.Ckdu_thread_safe_message GetThreadSafeMessageFromHandle(aj* self)
+	internal unsafe static kdu_mni.Ckdu_thread_safe_message GetThreadSafeMessageFromHandle(ThreadSafeMessageHandle* self)
 	{
 		IntPtr ptr = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)ptr;

@@ -39,26 +39,26 @@ internal unsafe partial class Module1
 	internal static unsafe bool __get_priority(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu __get_priority is not available in this build."); }
 	internal static unsafe bool __get_recurse(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu __get_recurse is not available in this build."); }
 	internal static unsafe bool any_changes(kdu_params* a0) { throw new global::System.NotSupportedException("Kakadu any_changes is not available in this build."); }
-	internal static unsafe bool art(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu art is not available in this build."); }
-	internal static unsafe bool aru(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu aru is not available in this build."); }
-	internal static unsafe bool arw(kdu_thread_entity* a0, int a1, bool a2) { throw new global::System.NotSupportedException("Kakadu arw is not available in this build."); }
-	internal static unsafe bool bdt(kdu_metareq* a0, kdu_metareq* a1) { throw new global::System.NotSupportedException("Kakadu bdt is not available in this build."); }
-	internal static unsafe bool bee(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu bee is not available in this build."); }
-	internal static unsafe bool bet(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu bet is not available in this build."); }
-	internal static unsafe bool bfi(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu bfi is not available in this build."); }
-	internal static unsafe bool big(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu big is not available in this build."); }
-	internal static unsafe bool bih(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu bih is not available in this build."); }
-	internal static unsafe bool bqd(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu bqd is not available in this build."); }
-	internal static unsafe bool bvh(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu bvh is not available in this build."); }
-	internal static unsafe bool bvj(kdu_thread_entity* a0, int a1) { throw new global::System.NotSupportedException("Kakadu bvj is not available in this build."); }
-	internal static unsafe bool bvm(kdu_thread_entity* a0, kdu_thread_queue* a1, bool a2, bool a3) { throw new global::System.NotSupportedException("Kakadu bvm is not available in this build."); }
-	internal static unsafe bool bvn(kdu_thread_entity* a0, kdu_thread_queue* a1, bool a2, int a3) { throw new global::System.NotSupportedException("Kakadu bvn is not available in this build."); }
-	internal static unsafe bool bvp(kdu_thread_entity* a0, kdu_thread_queue* a1, bool a2, bool a3) { throw new global::System.NotSupportedException("Kakadu bvp is not available in this build."); }
-	internal static unsafe bool bzm(kdu_range_set* a0, kdu_range_set* a1, bool a2) { throw new global::System.NotSupportedException("Kakadu bzm is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_exists(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_exists is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_is_group_owner(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_is_group_owner is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_try_lock(kdu_thread_entity* a0, int a1, bool a2) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_try_lock is not available in this build."); }
+	internal static unsafe bool kdu_metareq_equals(kdu_metareq* a0, kdu_metareq* a1) { throw new global::System.NotSupportedException("Kakadu kdu_metareq_equals is not available in this build."); }
+	internal static unsafe bool kdu_window_metareq_contains(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_metareq_contains is not available in this build."); }
+	internal static unsafe bool kdu_window_get_metadata_only(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_get_metadata_only is not available in this build."); }
+	internal static unsafe bool kdu_window_model_is_empty(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_is_empty is not available in this build."); }
+	internal static unsafe bool kdu_tiffdir_is_littlendian(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_is_littlendian is not available in this build."); }
+	internal static unsafe bool kdu_tiffdir_is_native_littlendian(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_is_native_littlendian is not available in this build."); }
+	internal static unsafe bool kdu_tiffdir_delete_tag(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_delete_tag is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_destroy(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_destroy is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_add_thread(kdu_thread_entity* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_add_thread is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_synchronize(kdu_thread_entity* a0, kdu_thread_queue* a1, bool a2, bool a3) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_synchronize is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_terminate(kdu_thread_entity* a0, kdu_thread_queue* a1, bool a2, int a3) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_terminate is not available in this build."); }
+	internal static unsafe bool kdu_thread_entity_process_jobs(kdu_thread_entity* a0, kdu_thread_queue* a1, bool a2, bool a3) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_process_jobs is not available in this build."); }
+	internal static unsafe bool kdu_range_set_contains(kdu_range_set* a0, kdu_range_set* a1, bool a2) { throw new global::System.NotSupportedException("Kakadu kdu_range_set_contains is not available in this build."); }
 	internal static unsafe bool check_typical_tile(kdu_params* a0, int a1, int a2) { throw new global::System.NotSupportedException("Kakadu check_typical_tile is not available in this build."); }
-	internal static unsafe bool cja(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu cja is not available in this build."); }
-	internal static unsafe bool cjd(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu cjd is not available in this build."); }
-	internal static unsafe bool cje(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu cje is not available in this build."); }
+	internal static unsafe bool kdu_window_is_empty(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_is_empty is not available in this build."); }
+	internal static unsafe bool kdu_window_imagery_contains(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_imagery_contains is not available in this build."); }
+	internal static unsafe bool kdu_window_imagery_equals(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_imagery_equals is not available in this build."); }
 	internal static unsafe bool CodParamsIsValidDecompTerminator(int a0) { throw new global::System.NotSupportedException("Kakadu CodParamsIsValidDecompTerminator is not available in this build."); }
 	internal static unsafe bool contains(kdu_range_set* a0, kdu_range_set* a1, bool a2) { throw new global::System.NotSupportedException("Kakadu contains is not available in this build."); }
 	internal static unsafe bool CoordsEqualCore(kdu_coords* a0, kdu_coords* a1) { throw new global::System.NotSupportedException("Kakadu CoordsEqualCore is not available in this build."); }
@@ -136,12 +136,12 @@ internal unsafe partial class Module1
 	internal static unsafe int __get_byte_limit(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu __get_byte_limit is not available in this build."); }
 	internal static unsafe int __get_max_depth(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu __get_max_depth is not available in this build."); }
 	internal static unsafe int __get_qualifier(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu __get_qualifier is not available in this build."); }
-	internal static unsafe int bej(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu bej is not available in this build."); }
-	internal static unsafe int ber(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu ber is not available in this build."); }
-	internal static unsafe int bqc(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu bqc is not available in this build."); }
-	internal static unsafe int bvi(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu bvi is not available in this build."); }
+	internal static unsafe int kdu_window_get_round_direction(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_get_round_direction is not available in this build."); }
+	internal static unsafe int kdu_window_get_max_layers(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_get_max_layers is not available in this build."); }
+	internal static unsafe int kdu_tiffdir_get_fieldlength(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_get_fieldlength is not available in this build."); }
+	internal static unsafe int kdu_thread_entity_get_num_threads(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_get_num_threads is not available in this build."); }
 	internal static unsafe int check_status(kdu_line_buf* a0) { throw new global::System.NotSupportedException("Kakadu check_status is not available in this build."); }
-	internal static unsafe int ckb(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu ckb is not available in this build."); }
+	internal static unsafe int kdu_window_model_get_first_atomic_stream(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_get_first_atomic_stream is not available in this build."); }
 	internal static unsafe int CloseHandle(long a0) { throw new global::System.NotSupportedException("Kakadu CloseHandle is not available in this build."); }
 	internal static unsafe int CodParamsTransposeDecomp(int a0) { throw new global::System.NotSupportedException("Kakadu CodParamsTransposeDecomp is not available in this build."); }
 	internal static unsafe int dll_import__ckdu_region_compositor_check_invalid_scale_code_1(kdu_region_compositor* a0) { throw new global::System.NotSupportedException("Kakadu dll_import__ckdu_region_compositor_check_invalid_scale_code_1 is not available in this build."); }
@@ -199,24 +199,24 @@ internal unsafe partial class Module1
 	internal static unsafe kd_thread_env* KduThreadEnvGetState(kdu_thread_env* a0) { throw new global::System.NotSupportedException("Kakadu KduThreadEnvGetState is not available in this build."); }
 	internal static unsafe kdu_compositor_buf* dll_import__ckdu_region_compositor_get_composition_buffer_1(kdu_region_compositor* a0, kdu_dims* a1) { throw new global::System.NotSupportedException("Kakadu dll_import__ckdu_region_compositor_get_composition_buffer_1 is not available in this build."); }
 	internal static unsafe kdu_coords* KduDimsAccessSize(kdu_dims* a0) { throw new global::System.NotSupportedException("Kakadu KduDimsAccessSize is not available in this build."); }
-	internal static unsafe kdu_metareq* bev(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu bev is not available in this build."); }
+	internal static unsafe kdu_metareq* kdu_window_get_metareq(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_get_metareq is not available in this build."); }
 	internal static unsafe kdu_metareq* get_next(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu get_next is not available in this build."); }
 	internal static unsafe kdu_params* access_cluster(kdu_params* a0, int a1) { throw new global::System.NotSupportedException("Kakadu access_cluster is not available in this build."); }
 	internal static unsafe kdu_params* access_next_inst(kdu_params* a0) { throw new global::System.NotSupportedException("Kakadu access_next_inst is not available in this build."); }
 	internal static unsafe kdu_params* access_relation(kdu_params* a0, int a1, int a2, int a3, bool a4) { throw new global::System.NotSupportedException("Kakadu access_relation is not available in this build."); }
 	internal static unsafe kdu_params* access_unique(kdu_params* a0, int a1, int a2, int a3) { throw new global::System.NotSupportedException("Kakadu access_unique is not available in this build."); }
 	internal static unsafe kdu_params* new_instance(kdu_params* a0) { throw new global::System.NotSupportedException("Kakadu new_instance is not available in this build."); }
-	internal static unsafe kdu_range_set* ben(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu ben is not available in this build."); }
-	internal static unsafe kdu_range_set* beo(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu beo is not available in this build."); }
-	internal static unsafe kdu_range_set* bep(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu bep is not available in this build."); }
-	internal static unsafe kdu_range_set* beq(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu beq is not available in this build."); }
-	internal static unsafe kdu_range_set* cjf(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu cjf is not available in this build."); }
+	internal static unsafe kdu_range_set* kdu_window_access_components(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_access_components is not available in this build."); }
+	internal static unsafe kdu_range_set* kdu_window_access_codestreams(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_access_codestreams is not available in this build."); }
+	internal static unsafe kdu_range_set* kdu_window_access_contexts(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_access_contexts is not available in this build."); }
+	internal static unsafe kdu_range_set* kdu_window_access_context_expansion(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_access_context_expansion is not available in this build."); }
+	internal static unsafe kdu_range_set* kdu_window_create_context_expansion(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_create_context_expansion is not available in this build."); }
 	internal static unsafe kdu_sampled_range* access_range(kdu_range_set* a0, int a1) { throw new global::System.NotSupportedException("Kakadu access_range is not available in this build."); }
-	internal static unsafe kdu_thread_entity* bvf(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu bvf is not available in this build."); }
+	internal static unsafe kdu_thread_entity* kdu_thread_entity_get_current_thread_entity(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_get_current_thread_entity is not available in this build."); }
 	internal static unsafe kdu_thread_env* ResolveThreadEntity(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu ResolveThreadEntity is not available in this build."); }
 	internal static unsafe long __get_root_bin_id(kdu_metareq* a0) { throw new global::System.NotSupportedException("Kakadu __get_root_bin_id is not available in this build."); }
-	internal static unsafe long bqa(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu bqa is not available in this build."); }
-	internal static unsafe long bqb(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu bqb is not available in this build."); }
+	internal static unsafe long kdu_tiffdir_get_dirlength(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_get_dirlength is not available in this build."); }
+	internal static unsafe long kdu_tiffdir_get_taglength(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_get_taglength is not available in this build."); }
 	internal static unsafe long CreateMutexW(long a0, int a1, long a2) { throw new global::System.NotSupportedException("Kakadu CreateMutexW is not available in this build."); }
 	internal static unsafe long Jp2FamilyTgtGetBytesWritten(jp2_family_tgt* a0) { throw new global::System.NotSupportedException("Kakadu Jp2FamilyTgtGetBytesWritten is not available in this build."); }
 	internal static unsafe long Jp2InputBoxGetBoxBytes(jp2_input_box* a0) { throw new global::System.NotSupportedException("Kakadu Jp2InputBoxGetBoxBytes is not available in this build."); }
@@ -232,7 +232,7 @@ internal unsafe partial class Module1
 	internal static unsafe sbyte* identify_cluster(kdu_params* a0) { throw new global::System.NotSupportedException("Kakadu identify_cluster is not available in this build."); }
 	internal static unsafe sbyte* Jp2FamilySrcGetFilename(jp2_family_src* a0) { throw new global::System.NotSupportedException("Kakadu Jp2FamilySrcGetFilename is not available in this build."); }
 	internal static unsafe sbyte* kdu_get_core_version() { throw new global::System.NotSupportedException("Kakadu kdu_get_core_version is not available in this build."); }
-	internal static unsafe uint bqe(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu bqe is not available in this build."); }
+	internal static unsafe uint kdu_tiffdir_open_tag(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_open_tag is not available in this build."); }
 	internal static unsafe uint get_aux_param(kdu_overlay_params* a0, int a1) { throw new global::System.NotSupportedException("Kakadu get_aux_param is not available in this build."); }
 	internal static unsafe uint Jp2InputBoxGetBoxType(jp2_input_box* a0) { throw new global::System.NotSupportedException("Kakadu Jp2InputBoxGetBoxType is not available in this build."); }
 	internal static unsafe uint Jp2OutputBoxGetBoxType(jp2_output_box* a0) { throw new global::System.NotSupportedException("Kakadu Jp2OutputBoxGetBoxType is not available in this build."); }
@@ -245,49 +245,49 @@ internal unsafe partial class Module1
 	internal static unsafe void add(kdu_range_set* a0, int a1) { throw new global::System.NotSupportedException("Kakadu add is not available in this build."); }
 	internal static unsafe void AddCoordsInto(kdu_coords* a0, kdu_coords* a1, kdu_coords* a2) { throw new global::System.NotSupportedException("Kakadu AddCoordsInto is not available in this build."); }
 	internal static unsafe void AddDimsInto(kdu_dims* a0, kdu_dims* a1, kdu_dims* a2) { throw new global::System.NotSupportedException("Kakadu AddDimsInto is not available in this build."); }
-	internal static unsafe void ars(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu ars is not available in this build."); }
-	internal static unsafe void arv(kdu_thread_entity* a0, int a1, bool a2) { throw new global::System.NotSupportedException("Kakadu arv is not available in this build."); }
-	internal static unsafe void arx(kdu_thread_entity* a0, int a1) { throw new global::System.NotSupportedException("Kakadu arx is not available in this build."); }
-	internal static unsafe void auu(kdu_compressed_source* a0) { throw new global::System.NotSupportedException("Kakadu auu is not available in this build."); }
-	internal static unsafe void avf(kdu_compressed_target* a0) { throw new global::System.NotSupportedException("Kakadu avf is not available in this build."); }
-	internal static unsafe void axj(kdu_sample_allocator* a0) { throw new global::System.NotSupportedException("Kakadu axj is not available in this build."); }
-	internal static unsafe void bbj(jpx_frame_expander* a0) { throw new global::System.NotSupportedException("Kakadu bbj is not available in this build."); }
-	internal static unsafe void bcf(jpx_roi_editor* a0) { throw new global::System.NotSupportedException("Kakadu bcf is not available in this build."); }
-	internal static unsafe void bek(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu bek is not available in this build."); }
-	internal static unsafe void bes(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu bes is not available in this build."); }
-	internal static unsafe void beu(kdu_window* a0, bool a1) { throw new global::System.NotSupportedException("Kakadu beu is not available in this build."); }
-	internal static unsafe void bew(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu bew is not available in this build."); }
-	internal static unsafe void bfe(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu bfe is not available in this build."); }
-	internal static unsafe void bff(kdu_window_model* a0, kdu_window_model* a1) { throw new global::System.NotSupportedException("Kakadu bff is not available in this build."); }
-	internal static unsafe void bfg(kdu_window_model* a0, bool a1, bool a2, int a3) { throw new global::System.NotSupportedException("Kakadu bfg is not available in this build."); }
-	internal static unsafe void bfg(kdu_window_model* a0, bool a1) { throw new global::System.NotSupportedException("Kakadu bfg is not available in this build."); }
-	internal static unsafe void bii(kdu_tiffdir* a0, uint a1, double a2) { throw new global::System.NotSupportedException("Kakadu bii is not available in this build."); }
-	internal static unsafe void bii(kdu_tiffdir* a0, uint a1, long a2) { throw new global::System.NotSupportedException("Kakadu bii is not available in this build."); }
-	internal static unsafe void bii(kdu_tiffdir* a0, uint a1, ushort a2) { throw new global::System.NotSupportedException("Kakadu bii is not available in this build."); }
-	internal static unsafe void bjr(kdu_channel_mapping* a0) { throw new global::System.NotSupportedException("Kakadu bjr is not available in this build."); }
-	internal static unsafe void bkd(kdu_block_encoder* a0) { throw new global::System.NotSupportedException("Kakadu bkd is not available in this build."); }
-	internal static unsafe void bkf(kdu_block_decoder* a0) { throw new global::System.NotSupportedException("Kakadu bkf is not available in this build."); }
-	internal static unsafe void bpp(kdu_window* a0, uint a1, int a2, bool a3, int a4, bool a5, long a6, int a7) { throw new global::System.NotSupportedException("Kakadu bpp is not available in this build."); }
-	internal static unsafe void bpv(kdu_tiffdir* a0, bool a1, bool a2) { throw new global::System.NotSupportedException("Kakadu bpv is not available in this build."); }
-	internal static unsafe void bpz(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu bpz is not available in this build."); }
-	internal static unsafe void bqg(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu bqg is not available in this build."); }
-	internal static unsafe void bqh(kdu_tiffdir* a0, kdu_tiffdir* a1, uint a2) { throw new global::System.NotSupportedException("Kakadu bqh is not available in this build."); }
-	internal static unsafe void buk(kdu_serve* a0) { throw new global::System.NotSupportedException("Kakadu buk is not available in this build."); }
-	internal static unsafe void bvg(kdu_thread_entity* a0, long a1) { throw new global::System.NotSupportedException("Kakadu bvg is not available in this build."); }
-	internal static unsafe void bvl(kdu_thread_entity* a0, kdu_thread_queue* a1, int a2, bool a3, int a4) { throw new global::System.NotSupportedException("Kakadu bvl is not available in this build."); }
-	internal static unsafe void bvl(kdu_thread_entity* a0, kdu_thread_queue* a1, int a2, bool a3, uint a4) { throw new global::System.NotSupportedException("Kakadu bvl is not available in this build."); }
-	internal static unsafe void bzk(kdu_range_set* a0) { throw new global::System.NotSupportedException("Kakadu bzk is not available in this build."); }
-	internal static unsafe void cbb(kdu_window_prefs* a0) { throw new global::System.NotSupportedException("Kakadu cbb is not available in this build."); }
-	internal static unsafe void cbc(kdu_window_prefs* a0, kdu_window_prefs* a1) { throw new global::System.NotSupportedException("Kakadu cbc is not available in this build."); }
-	internal static unsafe void ciy(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu ciy is not available in this build."); }
-	internal static unsafe void ciz(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu ciz is not available in this build."); }
-	internal static unsafe void cjb(kdu_window* a0, kdu_window* a1, bool a2) { throw new global::System.NotSupportedException("Kakadu cjb is not available in this build."); }
-	internal static unsafe void cjc(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu cjc is not available in this build."); }
-	internal static unsafe void cjw(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu cjw is not available in this build."); }
-	internal static unsafe void cjx(kdu_window_model* a0, kdu_window_model* a1) { throw new global::System.NotSupportedException("Kakadu cjx is not available in this build."); }
-	internal static unsafe void cjy(kdu_window_model* a0, int a1, int a2) { throw new global::System.NotSupportedException("Kakadu cjy is not available in this build."); }
-	internal static unsafe void cjz(kdu_window_model* a0, int a1, int a2, int a3, int a4, int a5, int a6, long a7, long a8, int a9, int a10) { throw new global::System.NotSupportedException("Kakadu cjz is not available in this build."); }
-	internal static unsafe void cjz(kdu_window_model* a0, int a1, long a2, int a3, int a4) { throw new global::System.NotSupportedException("Kakadu cjz is not available in this build."); }
+	internal static unsafe void kdu_thread_entity_pre_destroy(kdu_thread_entity* a0) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_pre_destroy is not available in this build."); }
+	internal static unsafe void kdu_thread_entity_acquire_lock(kdu_thread_entity* a0, int a1, bool a2) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_acquire_lock is not available in this build."); }
+	internal static unsafe void kdu_thread_entity_release_lock(kdu_thread_entity* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_release_lock is not available in this build."); }
+	internal static unsafe void kdu_compressed_source_destructor(kdu_compressed_source* a0) { throw new global::System.NotSupportedException("Kakadu kdu_compressed_source_destructor is not available in this build."); }
+	internal static unsafe void kdu_compressed_target_destructor(kdu_compressed_target* a0) { throw new global::System.NotSupportedException("Kakadu kdu_compressed_target_destructor is not available in this build."); }
+	internal static unsafe void kdu_sample_allocator_destructor(kdu_sample_allocator* a0) { throw new global::System.NotSupportedException("Kakadu kdu_sample_allocator_destructor is not available in this build."); }
+	internal static unsafe void jpx_frame_expander_destructor(jpx_frame_expander* a0) { throw new global::System.NotSupportedException("Kakadu jpx_frame_expander_destructor is not available in this build."); }
+	internal static unsafe void jpx_roi_editor_destructor(jpx_roi_editor* a0) { throw new global::System.NotSupportedException("Kakadu jpx_roi_editor_destructor is not available in this build."); }
+	internal static unsafe void kdu_window_set_round_direction(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_set_round_direction is not available in this build."); }
+	internal static unsafe void kdu_window_set_max_layers(kdu_window* a0, int a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_set_max_layers is not available in this build."); }
+	internal static unsafe void kdu_window_set_metadata_only(kdu_window* a0, bool a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_set_metadata_only is not available in this build."); }
+	internal static unsafe void kdu_window_init_metareq(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_init_metareq is not available in this build."); }
+	internal static unsafe void kdu_window_model_destructor(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_destructor is not available in this build."); }
+	internal static unsafe void kdu_window_model_copy_from(kdu_window_model* a0, kdu_window_model* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_copy_from is not available in this build."); }
+	internal static unsafe void kdu_window_model_init(kdu_window_model* a0, bool a1, bool a2, int a3) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_init is not available in this build."); }
+	internal static unsafe void kdu_window_model_init(kdu_window_model* a0, bool a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_init is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_write_tag(kdu_tiffdir* a0, uint a1, double a2) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_write_tag is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_write_tag(kdu_tiffdir* a0, uint a1, long a2) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_write_tag is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_write_tag(kdu_tiffdir* a0, uint a1, ushort a2) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_write_tag is not available in this build."); }
+	internal static unsafe void kdu_channel_mapping_destructor(kdu_channel_mapping* a0) { throw new global::System.NotSupportedException("Kakadu kdu_channel_mapping_destructor is not available in this build."); }
+	internal static unsafe void kdu_block_encoder_destructor(kdu_block_encoder* a0) { throw new global::System.NotSupportedException("Kakadu kdu_block_encoder_destructor is not available in this build."); }
+	internal static unsafe void kdu_block_decoder_destructor(kdu_block_decoder* a0) { throw new global::System.NotSupportedException("Kakadu kdu_block_decoder_destructor is not available in this build."); }
+	internal static unsafe void kdu_window_add_metareq(kdu_window* a0, uint a1, int a2, bool a3, int a4, bool a5, long a6, int a7) { throw new global::System.NotSupportedException("Kakadu kdu_window_add_metareq is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_init(kdu_tiffdir* a0, bool a1, bool a2) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_init is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_close(kdu_tiffdir* a0) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_close is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_create_tag(kdu_tiffdir* a0, uint a1) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_create_tag is not available in this build."); }
+	internal static unsafe void kdu_tiffdir_copy_tag(kdu_tiffdir* a0, kdu_tiffdir* a1, uint a2) { throw new global::System.NotSupportedException("Kakadu kdu_tiffdir_copy_tag is not available in this build."); }
+	internal static unsafe void kdu_serve_destructor(kdu_serve* a0) { throw new global::System.NotSupportedException("Kakadu kdu_serve_destructor is not available in this build."); }
+	internal static unsafe void kdu_thread_entity_create(kdu_thread_entity* a0, long a1) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_create is not available in this build."); }
+	internal static unsafe void kdu_thread_entity_add_jobs(kdu_thread_entity* a0, kdu_thread_queue* a1, int a2, bool a3, int a4) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_add_jobs is not available in this build."); }
+	internal static unsafe void kdu_thread_entity_add_jobs(kdu_thread_entity* a0, kdu_thread_queue* a1, int a2, bool a3, uint a4) { throw new global::System.NotSupportedException("Kakadu kdu_thread_entity_add_jobs is not available in this build."); }
+	internal static unsafe void kdu_range_set_destructor(kdu_range_set* a0) { throw new global::System.NotSupportedException("Kakadu kdu_range_set_destructor is not available in this build."); }
+	internal static unsafe void kdu_window_prefs_init(kdu_window_prefs* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_prefs_init is not available in this build."); }
+	internal static unsafe void kdu_window_prefs_copy_from(kdu_window_prefs* a0, kdu_window_prefs* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_prefs_copy_from is not available in this build."); }
+	internal static unsafe void kdu_window_destructor(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_destructor is not available in this build."); }
+	internal static unsafe void kdu_window_init(kdu_window* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_init is not available in this build."); }
+	internal static unsafe void kdu_window_copy_from(kdu_window* a0, kdu_window* a1, bool a2) { throw new global::System.NotSupportedException("Kakadu kdu_window_copy_from is not available in this build."); }
+	internal static unsafe void kdu_window_copy_metareq_from(kdu_window* a0, kdu_window* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_copy_metareq_from is not available in this build."); }
+	internal static unsafe void kdu_window_model_clear(kdu_window_model* a0) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_clear is not available in this build."); }
+	internal static unsafe void kdu_window_model_append(kdu_window_model* a0, kdu_window_model* a1) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_append is not available in this build."); }
+	internal static unsafe void kdu_window_model_set_codestream_context(kdu_window_model* a0, int a1, int a2) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_set_codestream_context is not available in this build."); }
+	internal static unsafe void kdu_window_model_add_instruction(kdu_window_model* a0, int a1, int a2, int a3, int a4, int a5, int a6, long a7, long a8, int a9, int a10) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_add_instruction is not available in this build."); }
+	internal static unsafe void kdu_window_model_add_instruction(kdu_window_model* a0, int a1, long a2, int a3, int a4) { throw new global::System.NotSupportedException("Kakadu kdu_window_model_add_instruction is not available in this build."); }
 	internal static unsafe void CleanupProcess() { throw new global::System.NotSupportedException("Kakadu CleanupProcess is not available in this build."); }
 	internal static unsafe void clear_marks(kdu_params* a0) { throw new global::System.NotSupportedException("Kakadu clear_marks is not available in this build."); }
 	internal static unsafe void ClearColourConverter(jp2_colour_converter* a0) { throw new global::System.NotSupportedException("Kakadu ClearColourConverter is not available in this build."); }
