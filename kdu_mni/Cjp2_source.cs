@@ -20,13 +20,13 @@ namespace kdu_mni {
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool open(Cjp2_family_src src)  {
 			Cjp2_locator loc = null;
+			loc = new Cjp2_locator();
 			try {
-				loc = new Cjp2_locator();
 				var _k_result = open(src,loc);
 				return _k_result;
 			}
 			finally {
-				if (loc != null) loc.Dispose();
+				loc.Dispose();
 			}
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
