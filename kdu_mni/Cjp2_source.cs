@@ -9,8 +9,7 @@ namespace kdu_mni {
 		/// only because the constructor below is the one that stored it.
 		/// </summary>
 		protected internal unsafe jp2_source *_get_kref() {
-			var _k_result = (jp2_source *)_kref;
-			return _k_result;
+			return (jp2_source *)_kref;
 		}
 		/// <summary>
 		/// Wraps a native object that already exists, passing it up as its jp2_input_box base.
@@ -22,8 +21,7 @@ namespace kdu_mni {
 			Cjp2_locator loc = null;
 			loc = new Cjp2_locator();
 			try {
-				var _k_result = open(src,loc);
-				return _k_result;
+				return open(src,loc);
 			}
 			finally {
 				loc.Dispose();
@@ -31,19 +29,13 @@ namespace kdu_mni {
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool read_header()  {
-			bool _k_result;
-			var _k_mret = eskglobaldec.jp2_source_read_header(_get_kref());
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.jp2_source_read_header(_get_kref());
 		}
 		/// <summary>
 		/// Returned as long so that header sizes beyond 32 bits pass through unchanged.
 		/// </summary>
 		public unsafe long get_header_bytes()  {
-			long _k_result;
-			var _k_mret = eskglobaldec.jp2_source_get_header_bytes(_get_kref());
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.jp2_source_get_header_bytes(_get_kref());
 		}
 	}
 }

@@ -9,8 +9,7 @@ namespace kdu_mni {
 		/// constructor below.
 		/// </summary>
 		protected internal unsafe jp2_target *_get_kref() {
-			var _k_result = (jp2_target *)_kref;
-			return _k_result;
+			return (jp2_target *)_kref;
 		}
 		protected internal unsafe Cjp2_target(jp2_target *_existing_kref) : base((jp2_output_box *)_existing_kref) {
 		}
@@ -37,13 +36,10 @@ namespace kdu_mni {
 			eskglobaldec.jp2_target_open_codestream(_get_kref(),true);
 		}
 		/// <summary>
-		/// The flag is copied to a local before the native call; the U1 marshalling keeps it one
-		/// byte wide at the boundary.
+		/// The U1 marshalling keeps the flag one byte wide at the native boundary.
 		/// </summary>
 		public unsafe void open_codestream([MarshalAs(UnmanagedType.U1)] bool rubber_length)  {
-			bool ltmpbool0;
-			ltmpbool0 = rubber_length;
-			eskglobaldec.jp2_target_open_codestream(_get_kref(),ltmpbool0);
+			eskglobaldec.jp2_target_open_codestream(_get_kref(),rubber_length);
 		}
 	}
 }

@@ -12,9 +12,7 @@ public partial class Cjpx_source : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe jpx_source *_get_kref() {
-    jpx_source* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Cjpx_source(jpx_source *_existing_kref) {
     _kref = _existing_kref;
@@ -25,41 +23,23 @@ public partial class Cjpx_source : IDisposable {
   void dt() {Do_dispose(false);}
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool exists() {
-    bool t;
-    bool ret;
-    jpx_source* thisPtr = _get_kref();
-    t = Module1.JpxSourceExists(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.JpxSourceExists(_get_kref());
   }
   public unsafe Cjp2_family_src get_ultimate_src() {
     Cjp2_family_src ret;
     jp2_family_src* t;
-    jpx_source* thisPtr = _get_kref();
-    t = Module1.JpxSourceGetUltimateSrc(thisPtr);
+    t = Module1.JpxSourceGetUltimateSrc(_get_kref());
     // A null native result maps to a null wrapper rather than a wrapper around a null pointer.
     if (t == null) {ret = null;}
     else {ret = new Cjp2_family_src(t);}
     return ret;
   }
   public unsafe int get_num_layer_codestreams(int which_layer) {
-    int t;
-    int ret;
-    int t0 = which_layer;
-    jpx_source* thisPtr = _get_kref();
-    t = Module1.JpxSourceGetNumLayerCodestreams(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.JpxSourceGetNumLayerCodestreams(_get_kref(), which_layer);
   }
   public unsafe int get_layer_codestream_id(int which_layer, int which_stream
     ) {
-    int t;
-    int ret;
-    int t1 = which_layer; int t2 = which_stream;
-    jpx_source* thisPtr = _get_kref();
-    t = Module1.JpxSourceGetLayerCodestreamId(thisPtr, t1, t2);
-    ret = t;
-    return ret;
+    return Module1.JpxSourceGetLayerCodestreamId(_get_kref(), which_layer, which_stream);
   }
   protected virtual void Dispose(
     [MarshalAs(UnmanagedType.I1)] bool in_dispose) {

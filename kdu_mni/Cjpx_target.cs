@@ -11,9 +11,7 @@ public partial class Cjpx_target : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe jpx_target *_get_kref() {
-    jpx_target* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Cjpx_target(jpx_target *_existing_kref) {
     _kref = _existing_kref;
@@ -23,19 +21,13 @@ public partial class Cjpx_target : IDisposable {
   void dt() {Do_dispose(false);}
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool exists() {
-    bool t;
-    bool ret;
-    jpx_target* thisPtr = _get_kref();
-    t = Module1.JpxTargetExists(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.JpxTargetExists(_get_kref());
   }
   public unsafe Cjp2_output_box write_headers() {
     Cjp2_output_box ret;
     jp2_output_box* t;
-    jpx_target* thisPtr = _get_kref();
     // The trailing arguments are fixed here, so managed callers cannot choose them.
-    t = Module1.JpxTargetWriteHeaders(thisPtr, 0, 0, -1);
+    t = Module1.JpxTargetWriteHeaders(_get_kref(), 0, 0, -1);
     // Null from the native call becomes a null wrapper.
     if (t == null) {ret = null;}
     else {ret = new Cjp2_output_box(t);}
@@ -44,9 +36,8 @@ public partial class Cjpx_target : IDisposable {
   public unsafe Cjp2_output_box write_metadata() {
     Cjp2_output_box ret;
     jp2_output_box* t;
-    jpx_target* thisPtr = _get_kref();
     // Arguments are fixed, as in write_headers.
-    t = Module1.JpxTargetWriteMetadata(thisPtr, 0, 0);
+    t = Module1.JpxTargetWriteMetadata(_get_kref(), 0, 0);
     if (t == null) {ret = null;}
     else {ret = new Cjp2_output_box(t);}
     return ret;

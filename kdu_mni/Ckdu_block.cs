@@ -8,9 +8,7 @@ public partial class Ckdu_block {
   protected unsafe kdu_block *_kref;
   protected internal bool _natively_owned;
   protected internal unsafe kdu_block *_get_kref() {
-    kdu_block* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_block(kdu_block *_existing_kref) {
     _kref = _existing_kref;
@@ -18,179 +16,100 @@ public partial class Ckdu_block {
     _natively_owned = true;
   }
   public unsafe int get_max_passes() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetMaxPasses(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetMaxPasses(_get_kref());
   }
   public unsafe void set_max_passes(int new_passes) {
-    int t = new_passes;
-    kdu_block* thisPtr = _get_kref();
     // This overload passes true for copy_existing, so existing pass data is preserved while
     // capacity grows.
-    Module1.KduBlockSetMaxPasses(thisPtr, t, true);
+    Module1.KduBlockSetMaxPasses(_get_kref(), new_passes, true);
   }
   public unsafe void set_max_passes(int new_passes,
     [MarshalAs(UnmanagedType.I1)] bool copy_existing) {
     // The managed bool is passed as a one-byte value to match the native bool.
-    bool t; int t0 = new_passes; t = copy_existing;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetMaxPasses(thisPtr, t0, t);
+    Module1.KduBlockSetMaxPasses(_get_kref(), new_passes, copy_existing);
   }
   public unsafe int get_max_bytes() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetMaxBytes(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetMaxBytes(_get_kref());
   }
   public unsafe void set_max_bytes(int new_bytes) {
-    int t = new_bytes;
-    kdu_block* thisPtr = _get_kref();
     // Defaults copy_existing to true, like set_max_passes.
-    Module1.KduBlockSetMaxBytes(thisPtr, t, true);
+    Module1.KduBlockSetMaxBytes(_get_kref(), new_bytes, true);
   }
   public unsafe void set_max_bytes(int new_bytes,
     [MarshalAs(UnmanagedType.I1)] bool copy_existing) {
-    bool t; int t0 = new_bytes; t = copy_existing;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetMaxBytes(thisPtr, t0, t);
+    Module1.KduBlockSetMaxBytes(_get_kref(), new_bytes, copy_existing);
   }
   /// <summary>
   /// Setter only: max_samples has no getter in this wrapper.
   /// </summary>
   public unsafe void __property_set_max_samples(int new_samples) {
-    int t = new_samples;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetMaxSamples(thisPtr, t);
+    Module1.KduBlockSetMaxSamples(_get_kref(), new_samples);
   }
   /// <summary>
   /// Setter only, like max_samples.
   /// </summary>
   public unsafe void __property_set_max_contexts(int new_contexts) {
-    int t = new_contexts;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetMaxContexts(thisPtr, t);
+    Module1.KduBlockSetMaxContexts(_get_kref(), new_contexts);
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool __property_get_transpose() {
-    bool t;
-    bool ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetTranspose(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetTranspose(_get_kref());
   }
   public unsafe void __property_set_transpose(
     [MarshalAs(UnmanagedType.I1)] bool new_transpose) {
-    bool t = new_transpose;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetTranspose(thisPtr, t);
+    Module1.KduBlockSetTranspose(_get_kref(), new_transpose);
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool __property_get_vflip() {
-    bool t;
-    bool ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetVflip(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetVflip(_get_kref());
   }
   public unsafe void __property_set_vflip(
     [MarshalAs(UnmanagedType.I1)] bool new_vflip) {
-    bool t = new_vflip;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetVflip(thisPtr, t);
+    Module1.KduBlockSetVflip(_get_kref(), new_vflip);
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool __property_get_hflip() {
-    bool t;
-    bool ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetHflip(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetHflip(_get_kref());
   }
   public unsafe void __property_set_hflip(
     [MarshalAs(UnmanagedType.I1)] bool new_hflip) {
-    bool t = new_hflip;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetHflip(thisPtr, t);
+    Module1.KduBlockSetHflip(_get_kref(), new_hflip);
   }
   public unsafe int __property_get_modes() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetModes(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetModes(_get_kref());
   }
   public unsafe void __property_set_modes(int new_modes) {
-    int t = new_modes;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetModes(thisPtr, t);
+    Module1.KduBlockSetModes(_get_kref(), new_modes);
   }
   public unsafe int __property_get_orientation() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetOrientation(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetOrientation(_get_kref());
   }
   public unsafe void __property_set_orientation(int new_orientation) {
-    int t = new_orientation;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetOrientation(thisPtr, t);
+    Module1.KduBlockSetOrientation(_get_kref(), new_orientation);
   }
   public unsafe int __property_get_missing_msbs() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetMissingMsbs(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetMissingMsbs(_get_kref());
   }
   public unsafe void __property_set_missing_msbs(int new_msbs) {
-    int t = new_msbs;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetMissingMsbs(thisPtr, t);
+    Module1.KduBlockSetMissingMsbs(_get_kref(), new_msbs);
   }
   public unsafe int __property_get_num_passes() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockGetNumPasses(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockGetNumPasses(_get_kref());
   }
   public unsafe void __property_set_num_passes(int new_passes) {
-    int t = new_passes;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockSetNumPasses(thisPtr, t);
+    Module1.KduBlockSetNumPasses(_get_kref(), new_passes);
   }
   /// <summary>
   /// Returns the native result unchanged; pair it with finish_timing.
   /// </summary>
   public unsafe int start_timing() {
-    int t;
-    int ret;
-    kdu_block* thisPtr = _get_kref();
-    t = Module1.KduBlockStartTiming(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduBlockStartTiming(_get_kref());
   }
   public unsafe void finish_timing() {
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockFinishTiming(thisPtr);
+    Module1.KduBlockFinishTiming(_get_kref());
   }
   public unsafe void initialize_timing(int iterations) {
-    int t = iterations;
-    kdu_block* thisPtr = _get_kref();
-    Module1.KduBlockInitializeTiming(thisPtr, t);
+    Module1.KduBlockInitializeTiming(_get_kref(), iterations);
   }
   /// <summary>
   /// These properties rely on __property_get_size and related accessors defined in another part of

@@ -20,15 +20,12 @@ public class Ckdu_block_decoder : IDisposable {
     tmp = _get_kref();
     _kref = null;
     if (! _natively_owned && (tmp != null)) {
-      kdu_block_decoder* t = tmp;
       // The return value of the destroy call is ignored.
-      void* t0 = Module1.KduBlockDecoderDestroy(t, 1);
+      void* t0 = Module1.KduBlockDecoderDestroy(tmp, 1);
     }
   }
   protected internal unsafe kdu_block_decoder *_get_kref() {
-    kdu_block_decoder* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_block_decoder(kdu_block_decoder *_existing_kref) {
     _kref = _existing_kref;

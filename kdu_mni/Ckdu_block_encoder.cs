@@ -19,15 +19,12 @@ public class Ckdu_block_encoder : IDisposable {
     tmp = _get_kref();
     _kref = null;
     if (! _natively_owned && (tmp != null)) {
-      kdu_block_encoder* t = tmp;
       // The return value of the destroy call is ignored.
-      void* t0 = Module1.KduBlockEncoderDestroy(t, 1);
+      void* t0 = Module1.KduBlockEncoderDestroy(tmp, 1);
     }
   }
   protected internal unsafe kdu_block_encoder *_get_kref() {
-    kdu_block_encoder* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_block_encoder(kdu_block_encoder *_existing_kref) {
     _kref = _existing_kref;

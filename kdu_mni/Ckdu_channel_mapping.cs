@@ -21,15 +21,12 @@ public class Ckdu_channel_mapping : IDisposable {
     tmp = _get_kref();
     _kref = null;
     if (! _natively_owned && (tmp != null)) {
-      kdu_channel_mapping* t = tmp;
       // Destroy is reached only for owned, non-null pointers.
-      void* t0 = Module1.KduChannelMappingDestroy(t, 1);
+      void* t0 = Module1.KduChannelMappingDestroy(tmp, 1);
     }
   }
   protected internal unsafe kdu_channel_mapping *_get_kref() {
-    kdu_channel_mapping* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_channel_mapping(
     kdu_channel_mapping *_existing_kref) {
@@ -41,70 +38,38 @@ public class Ckdu_channel_mapping : IDisposable {
   /// Resets the native mapping in place; the wrapper and its ownership are unchanged.
   /// </summary>
   public unsafe void clear() {
-    kdu_channel_mapping* thisPtr = _get_kref();
-    Module1.KduChannelMappingClear(thisPtr);
+    Module1.KduChannelMappingClear(_get_kref());
   }
   public unsafe int __property_get_num_channels() {
-    int t;
-    int ret;
-    kdu_channel_mapping* thisPtr = _get_kref();
     // The native getter is called through a generically named entry point, but it serves as the
     // num_channels read.
-    t = Module1.KduChannelMappingGetValue(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduChannelMappingGetValue(_get_kref());
   }
   public unsafe void __property_set_num_channels(int num) {
-    int t = num;
-    kdu_channel_mapping* thisPtr = _get_kref();
-    Module1.KduChannelMappingSetNumChannels(thisPtr, t);
+    Module1.KduChannelMappingSetNumChannels(_get_kref(), num);
   }
   public unsafe int __property_get_num_colour_channels() {
-    int t;
-    int ret;
-    kdu_channel_mapping* thisPtr = _get_kref();
-    t = Module1.KduChannelMappingGetNumColourChannels(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduChannelMappingGetNumColourChannels(_get_kref());
   }
   /// <summary>
   /// n is passed unchecked; range checking, if any, happens on the native side.
   /// </summary>
   public unsafe int get_source_component(int n) {
-    int t;
-    int ret;
-    int t1 = n;
-    kdu_channel_mapping* thisPtr = _get_kref();
-    t = Module1.KduChannelMappingGetSourceComponent(thisPtr, t1);
-    ret = t;
-    return ret;
+    return Module1.KduChannelMappingGetSourceComponent(_get_kref(), n);
   }
   public unsafe int get_default_rendering_precision(int n) {
-    int t;
-    int ret;
-    int t1 = n;
-    kdu_channel_mapping* thisPtr = _get_kref();
-    t = Module1.KduChannelMappingGetDefaultRenderingPrecision(thisPtr, t1);
-    ret = t;
-    return ret;
+    return Module1.KduChannelMappingGetDefaultRenderingPrecision(_get_kref(), n);
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool get_default_rendering_signed(int n) {
-    bool t;
-    bool ret;
-    int t0 = n;
-    kdu_channel_mapping* thisPtr = _get_kref();
-    t = Module1.KduChannelMappingGetDefaultRenderingSigned(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.KduChannelMappingGetDefaultRenderingSigned(_get_kref(), n);
   }
   public unsafe Cjp2_colour_converter get_colour_converter() {
     Cjp2_colour_converter ret;
     jp2_colour_converter* t;
-    kdu_channel_mapping* thisPtr = _get_kref();
     // Returns null when the native mapping has no converter; the wrapper is borrowed and does not
     // own it.
-    t = Module1.KduChannelMappingGetColourConverter(thisPtr);
+    t = Module1.KduChannelMappingGetColourConverter(_get_kref());
     if (t == null) {ret = null;}
     else {ret = new Cjp2_colour_converter(t);}
     return ret;

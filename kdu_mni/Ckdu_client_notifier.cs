@@ -11,9 +11,7 @@ public partial class Ckdu_client_notifier : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe kdu_client_notifier *_get_kref() {
-    kdu_client_notifier* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_client_notifier(kdu_client_notifier *_existing_kref) {
     _kref = _existing_kref;

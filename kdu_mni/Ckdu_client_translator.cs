@@ -11,9 +11,7 @@ public partial class Ckdu_client_translator : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe kdu_client_translator *_get_kref() {
-    kdu_client_translator* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_client_translator(
     kdu_client_translator *_existing_kref) {

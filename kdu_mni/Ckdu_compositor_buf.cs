@@ -11,9 +11,7 @@ public partial class Ckdu_compositor_buf : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe kdu_compositor_buf *_get_kref() {
-    kdu_compositor_buf* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_compositor_buf(kdu_compositor_buf *_existing_kref) {
     _kref = _existing_kref;
@@ -27,24 +25,15 @@ public partial class Ckdu_compositor_buf : IDisposable {
   /// </summary>
   public unsafe void init(IntPtr buf, int row_gap) {
     // The memory is treated as 32-bit unsigned pixels.
-    uint* t = (uint*) buf.ToPointer(); int t0 = row_gap;
-    kdu_compositor_buf* thisPtr = _get_kref();
-    Module1.KduCompositorBufInit(thisPtr, t, t0);
+    Module1.KduCompositorBufInit(_get_kref(), (uint*) buf.ToPointer(), row_gap);
   }
   public unsafe void init_float(IntPtr float_buf, int row_gap) {
     // Float variant: the same lifetime rule applies to float_buf.
-    float* t = (float*) float_buf.ToPointer(); int t0 = row_gap;
-    kdu_compositor_buf* thisPtr = _get_kref();
-    Module1.KduCompositorBufInitFloat(thisPtr, t, t0);
+    Module1.KduCompositorBufInitFloat(_get_kref(), (float*) float_buf.ToPointer(), row_gap);
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool is_read_access_allowed() {
-    bool t;
-    bool ret;
-    kdu_compositor_buf* thisPtr = _get_kref();
-    t = Module1.KduCompositorBufIsReadAccessAllowed(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduCompositorBufIsReadAccessAllowed(_get_kref());
   }
   protected virtual void Dispose(
     [MarshalAs(UnmanagedType.I1)] bool in_dispose) {

@@ -11,9 +11,7 @@ public partial class Ckdu_compressed_source : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe kdu_compressed_source *_get_kref() {
-    kdu_compressed_source* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_compressed_source(
     kdu_compressed_source *_existing_kref) {

@@ -11,9 +11,7 @@ public partial class Ckdu_compressed_target : IDisposable {
   protected internal bool _natively_owned;
   void do_dispose() {Do_dispose(true);}
   protected internal unsafe kdu_compressed_target *_get_kref() {
-    kdu_compressed_target* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_compressed_target(
     kdu_compressed_target *_existing_kref) {

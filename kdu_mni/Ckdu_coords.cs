@@ -18,14 +18,11 @@ public class Ckdu_coords : IDisposable {
     // Nulling first makes repeated dispose harmless.
     _kref = null;
     if (! _natively_owned && (tmp != null)) {
-      kdu_coords* t = tmp;
-      Module1.delete(t);
+      Module1.delete(tmp);
     }
   }
   protected internal unsafe kdu_coords *_get_kref() {
-    kdu_coords* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_coords(kdu_coords *_existing_kref) {
     _kref = _existing_kref;
@@ -37,55 +34,30 @@ public class Ckdu_coords : IDisposable {
   /// directly.
   /// </summary>
   public unsafe void assign(Ckdu_coords src) {
-    kdu_coords* t;
-    kdu_coords* thisPtr = _get_kref();
-    t = src._get_kref();
-    Module1.KduCoordsAssign(thisPtr, t);
+    Module1.KduCoordsAssign(_get_kref(), src._get_kref());
   }
   public unsafe int __property_get_x() {
-    int t;
-    int ret;
-    kdu_coords* thisPtr = _get_kref();
-    t = Module1.KduCoordsGetX(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduCoordsGetX(_get_kref());
   }
   /// <summary>
   /// The y accessors call entry points named for X; whatever those functions do determines which
   /// field y reads and writes.
   /// </summary>
   public unsafe int __property_get_y() {
-    int t;
-    int ret;
-    kdu_coords* thisPtr = _get_kref();
-    t = Module1.GetCoordinateX(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.GetCoordinateX(_get_kref());
   }
   public unsafe void __property_set_x(int x) {
-    int t = x;
-    kdu_coords* thisPtr = _get_kref();
-    Module1.KduCoordsSetX(thisPtr, t);
+    Module1.KduCoordsSetX(_get_kref(), x);
   }
   public unsafe void __property_set_y(int y) {
-    int t = y;
-    kdu_coords* thisPtr = _get_kref();
-    Module1.SetCoordinateX(thisPtr, t);
+    Module1.SetCoordinateX(_get_kref(), y);
   }
   public unsafe void transpose() {
-    kdu_coords* thisPtr = _get_kref();
-    Module1.KduCoordsTranspose(thisPtr);
+    Module1.KduCoordsTranspose(_get_kref());
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool equals(Ckdu_coords rhs) {
-    bool t;
-    bool ret;
-    kdu_coords* t0;
-    kdu_coords* thisPtr = _get_kref();
-    t0 = rhs._get_kref();
-    t = Module1.CoordsEqual(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.CoordsEqual(_get_kref(), rhs._get_kref());
   }
   /// <summary>
   /// The flags are passed in the order transp, vflip, hflip, which must match the native parameter
@@ -94,16 +66,12 @@ public class Ckdu_coords : IDisposable {
   public unsafe void from_apparent([MarshalAs(UnmanagedType.I1)] bool transp,
     [MarshalAs(UnmanagedType.I1)] bool vflip,
     [MarshalAs(UnmanagedType.I1)] bool hflip) {
-    bool t; bool t0; bool t1 = transp; t0 = vflip; t = hflip;
-    kdu_coords* thisPtr = _get_kref();
-    Module1.KduCoordsFromApparent(thisPtr, t1, t0, t);
+    Module1.KduCoordsFromApparent(_get_kref(), transp, vflip, hflip);
   }
   public unsafe void to_apparent([MarshalAs(UnmanagedType.I1)] bool transp,
     [MarshalAs(UnmanagedType.I1)] bool vflip,
     [MarshalAs(UnmanagedType.I1)] bool hflip) {
-    bool t; bool t0; bool t1 = transp; t0 = vflip; t = hflip;
-    kdu_coords* thisPtr = _get_kref();
-    Module1.KduCoordsToApparent(thisPtr, t1, t0, t);
+    Module1.KduCoordsToApparent(_get_kref(), transp, vflip, hflip);
   }
   public int y {
     get {

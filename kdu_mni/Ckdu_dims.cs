@@ -17,14 +17,11 @@ public class Ckdu_dims : IDisposable {
     // Cleared before deleting so a second dispose is a no-op.
     _kref = null;
     if (! _natively_owned && (tmp != null)) {
-      kdu_dims* t = tmp;
-      Module1.delete(t);
+      Module1.delete(tmp);
     }
   }
   protected internal unsafe kdu_dims *_get_kref() {
-    kdu_dims* ptr;
-    ptr = _kref;
-    return ptr;
+    return _kref;
   }
   protected internal unsafe Ckdu_dims(kdu_dims *_existing_kref) {
     _kref = _existing_kref;
@@ -32,10 +29,7 @@ public class Ckdu_dims : IDisposable {
   }
   void dt() {Do_dispose(false);}
   public unsafe void assign(Ckdu_dims src) {
-    kdu_dims* t;
-    kdu_dims* thisPtr = _get_kref();
-    t = src._get_kref();
-    Module1.KduDimsAssign(thisPtr, t);
+    Module1.KduDimsAssign(_get_kref(), src._get_kref());
   }
   /// <summary>
   /// The returned coords wrapper is borrowed and points into this dims object, so it must not be
@@ -44,8 +38,7 @@ public class Ckdu_dims : IDisposable {
   public unsafe Ckdu_coords access_pos() {
     Ckdu_coords ret;
     kdu_coords* t;
-    kdu_dims* thisPtr = _get_kref();
-    t = Module1.DimsAsCoords(thisPtr);
+    t = Module1.DimsAsCoords(_get_kref());
     if (t == null) {ret = null;}
     else {ret = new Ckdu_coords(t);}
     return ret;
@@ -56,8 +49,7 @@ public class Ckdu_dims : IDisposable {
   public unsafe Ckdu_coords access_size() {
     Ckdu_coords ret;
     kdu_coords* t;
-    kdu_dims* thisPtr = _get_kref();
-    t = Module1.KduDimsAccessSize(thisPtr);
+    t = Module1.KduDimsAccessSize(_get_kref());
     if (t == null) {ret = null;}
     else {ret = new Ckdu_coords(t);}
     return ret;
@@ -67,87 +59,42 @@ public class Ckdu_dims : IDisposable {
   /// gives 4294967296.
   /// </summary>
   public unsafe long area() {
-    long t;
-    long ret;
-    kdu_dims* thisPtr = _get_kref();
-    t = Module1.KduDimsArea(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduDimsArea(_get_kref());
   }
   public unsafe void transpose() {
-    kdu_dims* thisPtr = _get_kref();
-    Module1.KduDimsTranspose(thisPtr);
+    Module1.KduDimsTranspose(_get_kref());
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool intersects(Ckdu_dims rhs) {
-    bool t;
-    bool ret;
-    kdu_dims* t0;
-    kdu_dims* thisPtr = _get_kref();
-    t0 = rhs._get_kref();
-    t = Module1.KduDimsIntersects(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.KduDimsIntersects(_get_kref(), rhs._get_kref());
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool is_empty() {
-    bool t;
-    bool ret;
-    kdu_dims* thisPtr = _get_kref();
-    t = Module1.KduDimsIsEmpty(thisPtr);
-    ret = t;
-    return ret;
+    return Module1.KduDimsIsEmpty(_get_kref());
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool equals(Ckdu_dims rhs) {
-    bool t;
-    bool ret;
-    kdu_dims* t0;
-    kdu_dims* thisPtr = _get_kref();
-    t0 = rhs._get_kref();
-    t = Module1.DimsEqual(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.DimsEqual(_get_kref(), rhs._get_kref());
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool contains(Ckdu_dims rhs) {
-    bool t;
-    bool ret;
-    kdu_dims* t0;
-    kdu_dims* thisPtr = _get_kref();
-    t0 = rhs._get_kref();
-    t = Module1.KduDimsContains(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.KduDimsContains(_get_kref(), rhs._get_kref());
   }
   /// <summary>
   /// Grows this rectangle in place using src; src must be non-null.
   /// </summary>
   public unsafe void augment(Ckdu_dims src) {
-    kdu_dims* t;
-    kdu_dims* thisPtr = _get_kref();
-    t = src._get_kref();
-    Module1.KduDimsAugment(thisPtr, t);
+    Module1.KduDimsAugment(_get_kref(), src._get_kref());
   }
   /// <summary>
   /// Point overload; it forwards p's pointer to the same native augment function.
   /// </summary>
   public unsafe void augment(Ckdu_coords p) {
-    kdu_coords* t;
-    kdu_dims* thisPtr = _get_kref();
-    t = p._get_kref();
-    Module1.KduDimsAugment(thisPtr, t);
+    Module1.KduDimsAugment(_get_kref(), p._get_kref());
   }
   [return: MarshalAs(UnmanagedType.I1)]
   public unsafe bool clip_point(Ckdu_coords pt) {
-    bool t;
-    bool ret;
-    kdu_coords* t0;
-    kdu_dims* thisPtr = _get_kref();
-    t0 = pt._get_kref();
-    t = Module1.KduDimsClipPoint(thisPtr, t0);
-    ret = t;
-    return ret;
+    return Module1.KduDimsClipPoint(_get_kref(), pt._get_kref());
   }
   /// <summary>
   /// The flag order must match the native order transp, vflip, hflip.
@@ -155,16 +102,12 @@ public class Ckdu_dims : IDisposable {
   public unsafe void from_apparent([MarshalAs(UnmanagedType.I1)] bool transp,
     [MarshalAs(UnmanagedType.I1)] bool vflip,
     [MarshalAs(UnmanagedType.I1)] bool hflip) {
-    bool t; bool t0; bool t1 = transp; t0 = vflip; t = hflip;
-    kdu_dims* thisPtr = _get_kref();
-    Module1.KduDimsFromApparent(thisPtr, t1, t0, t);
+    Module1.KduDimsFromApparent(_get_kref(), transp, vflip, hflip);
   }
   public unsafe void to_apparent([MarshalAs(UnmanagedType.I1)] bool transp,
     [MarshalAs(UnmanagedType.I1)] bool vflip,
     [MarshalAs(UnmanagedType.I1)] bool hflip) {
-    bool t; bool t0; bool t1 = transp; t0 = vflip; t = hflip;
-    kdu_dims* thisPtr = _get_kref();
-    Module1.KduDimsToApparent(thisPtr, t1, t0, t);
+    Module1.KduDimsToApparent(_get_kref(), transp, vflip, hflip);
   }
   protected virtual void Dispose(
     [MarshalAs(UnmanagedType.I1)] bool in_dispose) {

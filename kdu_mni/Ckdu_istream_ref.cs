@@ -10,9 +10,7 @@ namespace kdu_mni
       protected unsafe kdu_istream_ref * _kref;
       protected internal unsafe kdu_istream_ref * _get_kref()
         {
-          kdu_istream_ref *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       /// <summary>
       /// Wrapping an existing pointer marks it natively owned, so disposing this wrapper never
@@ -43,17 +41,13 @@ namespace kdu_mni
         public
         unsafe bool is_null()
         {
-        bool tmp_result;
-        tmp_result = Module1.KduIstreamRefIsNull(this._get_kref());
-        return tmp_result;
+        return Module1.KduIstreamRefIsNull(this._get_kref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
         unsafe bool exists()
         {
-        bool tmp_result;
-        tmp_result = Module1.KduIstreamRefIsSet(this._get_kref());
-        return tmp_result;
+        return Module1.KduIstreamRefIsSet(this._get_kref());
         }
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

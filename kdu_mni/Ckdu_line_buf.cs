@@ -10,9 +10,7 @@ namespace kdu_mni
       protected unsafe kdu_line_buf * _kref;
       protected internal unsafe kdu_line_buf * _get_kref()
         {
-          kdu_line_buf *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       /// <summary>
       /// Marked natively owned, so Dispose leaves the native buffer alone; destroy() is the
@@ -45,9 +43,7 @@ namespace kdu_mni
         public
         unsafe Int32 check_status()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.check_status(this._get_kref());
-        return tmp_result;
+        return Module1.check_status(this._get_kref());
         }
         public
         unsafe void destroy()
@@ -57,18 +53,14 @@ namespace kdu_mni
         public
         unsafe Int32 get_width()
         {
-        Int32 tmp_result;
         // Reports the line length in samples as the buffer width.
-        tmp_result = Module1.GetLineBufferLength(this._get_kref());
-        return tmp_result;
+        return Module1.GetLineBufferLength(this._get_kref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
         unsafe bool is_absolute()
         {
-        bool tmp_result;
-        tmp_result = Module1.is_absolute(this._get_kref());
-        return tmp_result;
+        return Module1.is_absolute(this._get_kref());
         }
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -9,9 +9,7 @@ namespace kdu_mni
       protected unsafe kdu_message * _kref;
       protected internal unsafe kdu_message * _get_kref()
         {
-          kdu_message *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       protected internal unsafe Ckdu_message(kdu_message *_existing_kref){
           _kref = _existing_kref; _natively_owned = true;
@@ -50,10 +48,7 @@ namespace kdu_mni
         public
         unsafe bool set_hex_mode([MarshalAs(UnmanagedType.U1)] bool new_mode)
         {
-        bool tmp_result;
-        bool tmp_new_mode = new_mode;
-        tmp_result = Module1.set_hex_mode(this._get_kref(), tmp_new_mode);
-        return tmp_result;
+        return Module1.set_hex_mode(this._get_kref(), new_mode);
         }
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -9,8 +9,7 @@ namespace kdu_mni {
 		/// Valid only for handles stored by this class's constructor.
 		/// </summary>
 		protected internal unsafe kdu_message_queue *_get_kref() {
-			var _k_result = (kdu_message_queue *)_kref;
-			return _k_result;
+			return (kdu_message_queue *)_kref;
 		}
 		protected internal unsafe Ckdu_message_queue(kdu_message_queue *_existing_kref) : base((kdu_thread_safe_message *)_existing_kref) {
 		}
@@ -20,38 +19,21 @@ namespace kdu_mni {
 		/// </summary>
 		public unsafe void configure(Int32 max_queued_messages,[MarshalAs(UnmanagedType.U1)] bool auto_pop,
 			[MarshalAs(UnmanagedType.U1)] bool throw_exceptions)  {
-			bool ltmpbool0;
-			bool ltmpbool1;
-			Int32 ltmpint2;
-			ltmpint2 = 1801745733;
-			// The native call takes auto_pop before throw_exceptions, so the locals are passed in
-			// that order and not in declaration order.
-			ltmpbool0 = throw_exceptions;
-			ltmpbool1 = auto_pop;
+			// The native call takes auto_pop before throw_exceptions.
 			eskglobaldec.kdu_message_queue_configure(_get_kref(),max_queued_messages,
-				ltmpbool1,ltmpbool0,ltmpint2);
+				auto_pop,throw_exceptions,1801745733);
 		}
 		public unsafe void configure(Int32 max_queued_messages,[MarshalAs(UnmanagedType.U1)] bool auto_pop,
 			[MarshalAs(UnmanagedType.U1)] bool throw_exceptions,Int32 exception_val)  {
-			Int32 ltmpint3;
-			bool ltmpbool4;
-			bool ltmpbool5;
-			ltmpint3 = max_queued_messages;
-			ltmpbool5 = auto_pop;
-			ltmpbool4 = throw_exceptions;
-			Int32 ltmpint6;
-			ltmpint6 = exception_val;
-			eskglobaldec.kdu_message_queue_configure(_get_kref(),ltmpint3,
-				ltmpbool5,ltmpbool4,ltmpint6);
+			eskglobaldec.kdu_message_queue_configure(_get_kref(),max_queued_messages,
+				auto_pop,throw_exceptions,exception_val);
 		}
 		/// <summary>
 		/// Calls flush with force false; call flush(true) to force it.
 		/// </summary>
 		public void flush()  {
 			bool _kdu_force = false;
-			bool ltmpbool7;
-			ltmpbool7 = false;
-			_kdu_force = ltmpbool7;
+			_kdu_force = false;
 			flush(_kdu_force);
 		}
 	}

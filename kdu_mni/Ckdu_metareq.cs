@@ -10,9 +10,7 @@ namespace kdu_mni
       protected unsafe kdu_metareq * _kref;
       protected internal unsafe kdu_metareq * _get_kref()
         {
-          kdu_metareq *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       /// <summary>
       /// Wrapping an existing pointer marks it natively owned, so items taken from a chain are
@@ -44,63 +42,48 @@ namespace kdu_mni
         bool tmp_result;
         unsafe {
         // rhs must not be null; its native pointer is read without any check.
-        kdu_metareq *tmp_rhs = rhs._get_kref();
-        tmp_result = Module1.KduMetareqEquals(this._get_kref(),tmp_rhs);
+        tmp_result = Module1.KduMetareqEquals(this._get_kref(),rhs._get_kref());
         }
         return tmp_result;
         }
         public
         unsafe Int64 __property_get_box_type()
         {
-        Int64 tmp_result;
         // box_type is read through its own accessor, and the value comes back as a 64-bit
         // integer.
-        tmp_result = Module1.KduMetareqGetBoxType(this._get_kref());
-        return tmp_result;
+        return Module1.KduMetareqGetBoxType(this._get_kref());
         }
         public
         unsafe Int32 __property_get_qualifier()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.__get_qualifier(this._get_kref());
-        return tmp_result;
+        return Module1.__get_qualifier(this._get_kref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
         unsafe bool __property_get_priority()
         {
-        bool tmp_result;
-        tmp_result = Module1.__get_priority(this._get_kref());
-        return tmp_result;
+        return Module1.__get_priority(this._get_kref());
         }
         public
         unsafe Int32 __property_get_byte_limit()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.__get_byte_limit(this._get_kref());
-        return tmp_result;
+        return Module1.__get_byte_limit(this._get_kref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
         unsafe bool __property_get_recurse()
         {
-        bool tmp_result;
-        tmp_result = Module1.__get_recurse(this._get_kref());
-        return tmp_result;
+        return Module1.__get_recurse(this._get_kref());
         }
         public
         unsafe Int64 __property_get_root_bin_id()
         {
-        Int64 tmp_result;
-        tmp_result = Module1.__get_root_bin_id(this._get_kref());
-        return tmp_result;
+        return Module1.__get_root_bin_id(this._get_kref());
         }
         public
         unsafe Int32 __property_get_max_depth()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.__get_max_depth(this._get_kref());
-        return tmp_result;
+        return Module1.__get_max_depth(this._get_kref());
         }
         public
         unsafe Ckdu_metareq get_next()

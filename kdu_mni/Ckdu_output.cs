@@ -9,9 +9,7 @@ namespace kdu_mni
       protected unsafe kdu_output * _kref;
       protected internal unsafe kdu_output * _get_kref()
         {
-          kdu_output *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       protected internal unsafe Ckdu_output(kdu_output *_existing_kref){
           _kref = _existing_kref; _natively_owned = true;
@@ -23,34 +21,26 @@ namespace kdu_mni
         public
         unsafe Int32 put(float val)
         {
-        Int32 tmp_result;
-        tmp_result = Module1.put(this._get_kref(),val);
-        return tmp_result;
+        return Module1.put(this._get_kref(),val);
         }
         public
         unsafe Int32 put(Int64 word)
         {
-        Int32 tmp_result;
         // Int64 input is truncated to its low 32 bits and written big-endian, so 0x1_0000_0002 is
         // written as 0x00000002.
-        tmp_result = Module1.WriteBigEndian(this._get_kref(),(UInt32)word);
-        return tmp_result;
+        return Module1.WriteBigEndian(this._get_kref(),(UInt32)word);
         }
         public
         unsafe Int32 put(Int32 word)
         {
-        Int32 tmp_result;
         // Int32 input is truncated to its low 16 bits and written big-endian, so 0x12345 is
         // written as 0x2345.
-        tmp_result = Module1.WriteBigEndian(this._get_kref(),(UInt16)word);
-        return tmp_result;
+        return Module1.WriteBigEndian(this._get_kref(),(UInt16)word);
         }
         public
         unsafe Int32 put(byte @byte)
         {
-        Int32 tmp_result;
-        tmp_result = Module1.put(this._get_kref(),@byte);
-        return tmp_result;
+        return Module1.put(this._get_kref(),@byte);
         }
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -8,9 +8,7 @@ namespace kdu_mni
       protected unsafe kdu_overlay_params * _kref;
       protected internal unsafe kdu_overlay_params * _get_kref()
         {
-          kdu_overlay_params *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       protected internal unsafe Ckdu_overlay_params(kdu_overlay_params *_existing_kref){
           _kref = _existing_kref; _natively_owned = true;
@@ -20,41 +18,31 @@ namespace kdu_mni
         public
         unsafe Int32 get_codestream_idx()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.KduOverlayParamsGetValue(this._get_kref());
-        return tmp_result;
+        return Module1.KduOverlayParamsGetValue(this._get_kref());
         }
         public
         unsafe Int32 get_compositing_layer_idx()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_compositing_layer_idx(this._get_kref());
-        return tmp_result;
+        return Module1.get_compositing_layer_idx(this._get_kref());
         }
         public
         unsafe Int32 get_max_painting_border()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_max_painting_border(this._get_kref());
-        return tmp_result;
+        return Module1.get_max_painting_border(this._get_kref());
         }
         public
         unsafe Int32 get_num_aux_params()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_num_aux_params(this._get_kref());
-        return tmp_result;
+        return Module1.get_num_aux_params(this._get_kref());
         }
         public
         unsafe Int64 get_aux_param(Int32 n)
         {
         Int64 tmp_result;
         unsafe {
-        UInt32 tmp_result_ext;
         // The unsigned 32-bit value is widened to Int64, so values above Int32.MaxValue stay
         // positive.
-        tmp_result_ext = Module1.get_aux_param(this._get_kref(),n);
-        tmp_result = tmp_result_ext;
+        tmp_result = Module1.get_aux_param(this._get_kref(),n);
         }
         return tmp_result;
         }

@@ -10,9 +10,7 @@ namespace kdu_mni
       protected unsafe kdu_params * _kref;
       protected internal unsafe kdu_params * _get_kref()
         {
-          kdu_params *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       /// <summary>
       /// Wrapping an existing pointer marks it natively owned, so Dispose never deletes it.
@@ -42,11 +40,9 @@ namespace kdu_mni
         {
         string tmp_result;
         unsafe {
-        sbyte *tmp_str;
-        tmp_str = Module1.identify_cluster(this._get_kref());
         // Copies the native C string into a managed string, so the result does not depend on the
         // native buffer staying alive.
-        tmp_result = new string(tmp_str);
+        tmp_result = new string(Module1.identify_cluster(this._get_kref()));
         }
         return tmp_result;
         }
@@ -66,23 +62,17 @@ namespace kdu_mni
         public
         unsafe Int32 get_instance()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_instance(this._get_kref());
-        return tmp_result;
+        return Module1.get_instance(this._get_kref());
         }
         public
         unsafe Int32 get_num_comps()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_num_comps(this._get_kref());
-        return tmp_result;
+        return Module1.get_num_comps(this._get_kref());
         }
         public
         unsafe Int32 get_num_tiles()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_num_tiles(this._get_kref());
-        return tmp_result;
+        return Module1.get_num_tiles(this._get_kref());
         }
         public
         unsafe Ckdu_params access_relation(Int32 tile_idx, Int32 comp_idx)
@@ -117,8 +107,7 @@ namespace kdu_mni
         Ckdu_params tmp_result;
         unsafe {
         kdu_params *tmp_ret_ptr;
-        bool tmp_read_only = read_only;
-        tmp_ret_ptr = Module1.access_relation(this._get_kref(),tile_idx,comp_idx,inst_idx,tmp_read_only);
+        tmp_ret_ptr = Module1.access_relation(this._get_kref(),tile_idx,comp_idx,inst_idx,read_only);
         if (tmp_ret_ptr == null){tmp_result = null;}
         else {tmp_result = new Ckdu_params(tmp_ret_ptr);}
         }
@@ -171,78 +160,59 @@ namespace kdu_mni
         public
         unsafe bool any_changes()
         {
-        bool tmp_result;
-        tmp_result = Module1.any_changes(this._get_kref());
-        return tmp_result;
+        return Module1.any_changes(this._get_kref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
         unsafe bool check_typical_tile(Int32 tile_idx)
         {
-        bool tmp_result;
         // The extra 0 argument is fixed by this wrapper and callers cannot change it.
-        tmp_result = Module1.check_typical_tile(this._get_kref(),tile_idx,0);
-        return tmp_result;
+        return Module1.check_typical_tile(this._get_kref(),tile_idx,0);
         }
         public
         unsafe void textualize_attributes(Ckdu_message output, Int32 min_tile, Int32 max_tile)
         {
         unsafe {
-        kdu_message *tmp_output;
         // output must not be null; its native pointer is read without any check.
-        tmp_output = output._get_kref();
         // Passes skip_derived true, the same as the overload that takes skip_derived set to true.
-        Module1.textualize_attributes(this._get_kref(),tmp_output,min_tile,max_tile,true);
+        Module1.textualize_attributes(this._get_kref(),output._get_kref(),min_tile,max_tile,true);
         }
         }
         public
         unsafe void textualize_attributes(Ckdu_message output, Int32 min_tile, Int32 max_tile, [MarshalAs(UnmanagedType.U1)] bool skip_derived)
         {
         unsafe {
-        kdu_message *tmp_output;
-        tmp_output = output._get_kref();
-        bool tmp_skip_derived = skip_derived;
-        Module1.textualize_attributes(this._get_kref(),tmp_output,min_tile,max_tile,tmp_skip_derived);
+        Module1.textualize_attributes(this._get_kref(),output._get_kref(),min_tile,max_tile,skip_derived);
         }
         }
         public
         unsafe void textualize_attributes(Ckdu_message output)
         {
         unsafe {
-        kdu_message *tmp_output;
-        tmp_output = output._get_kref();
         // Passes skip_derived true when no flag is given.
-        Module1.textualize_attributes(this._get_kref(),tmp_output,true);
+        Module1.textualize_attributes(this._get_kref(),output._get_kref(),true);
         }
         }
         public
         unsafe void textualize_attributes(Ckdu_message output, [MarshalAs(UnmanagedType.U1)] bool skip_derived)
         {
         unsafe {
-        kdu_message *tmp_output;
-        tmp_output = output._get_kref();
-        bool tmp_skip_derived = skip_derived;
-        Module1.textualize_attributes(this._get_kref(),tmp_output,tmp_skip_derived);
+        Module1.textualize_attributes(this._get_kref(),output._get_kref(),skip_derived);
         }
         }
         public
         unsafe void describe_attributes(Ckdu_message output)
         {
         unsafe {
-        kdu_message *tmp_output;
-        tmp_output = output._get_kref();
         // Passes include_comments true when no flag is given.
-        Module1.describe_attributes(this._get_kref(),tmp_output,true);
+        Module1.describe_attributes(this._get_kref(),output._get_kref(),true);
         }
         }
         public
         unsafe void describe_attributes(Ckdu_message output, [MarshalAs(UnmanagedType.U1)] bool include_comments)
         {
         unsafe {
-        kdu_message *tmp_output;
-        tmp_output = output._get_kref();
-        bool tmp_include_comments = include_comments;
-        Module1.describe_attributes(this._get_kref(),tmp_output,tmp_include_comments);
+        Module1.describe_attributes(this._get_kref(),output._get_kref(),include_comments);
         }
         }
         /// <summary>
@@ -265,8 +235,7 @@ namespace kdu_mni
         unsafe void finalize_all(Int32 tile_idx, [MarshalAs(UnmanagedType.U1)] bool after_reading)
         {
         unsafe {
-        bool tmp_after_reading = after_reading;
-        Module1.finalize_all(this._get_kref(),tile_idx,tmp_after_reading);
+        Module1.finalize_all(this._get_kref(),tile_idx,after_reading);
         }
         }
         public

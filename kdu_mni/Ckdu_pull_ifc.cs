@@ -9,9 +9,7 @@ namespace kdu_mni
       protected unsafe kdu_pull_ifc * _kref;
       protected internal unsafe kdu_pull_ifc * _get_kref()
         {
-          kdu_pull_ifc *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       protected internal unsafe Ckdu_pull_ifc(kdu_pull_ifc *_existing_kref){
           _kref = _existing_kref; _natively_owned = true;
@@ -42,29 +40,22 @@ namespace kdu_mni
         public
         unsafe bool exists()
         {
-        bool tmp_result;
-        tmp_result = Module1.HasPullIfc(this._get_kref());
-        return tmp_result;
+        return Module1.HasPullIfc(this._get_kref());
         }
         public
         unsafe void pull(Ckdu_line_buf line, [MarshalAs(UnmanagedType.U1)] bool allow_exchange)
         {
         unsafe {
-        kdu_line_buf *tmp_line;
         // line must not be null; its native pointer is read without any check.
-        tmp_line = line._get_kref();
-        bool tmp_allow_exchange = allow_exchange;
-        Module1.pull(this._get_kref(),tmp_line,tmp_allow_exchange);
+        Module1.pull(this._get_kref(),line._get_kref(),allow_exchange);
         }
         }
         public
         unsafe void pull(Ckdu_line_buf line)
         {
         unsafe {
-        kdu_line_buf *tmp_line;
-        tmp_line = line._get_kref();
         // Same as pull(line, false).
-        Module1.pull(this._get_kref(),tmp_line,false);
+        Module1.pull(this._get_kref(),line._get_kref(),false);
         }
         }
 

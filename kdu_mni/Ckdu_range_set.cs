@@ -11,9 +11,7 @@ namespace kdu_mni
       protected unsafe kdu_range_set * _kref;
       protected internal unsafe kdu_range_set * _get_kref()
         {
-          kdu_range_set *tmp_ptr;
-          tmp_ptr = this._kref;
-          return tmp_ptr;
+          return this._kref;
         }
       protected internal unsafe Ckdu_range_set(kdu_range_set *_existing_kref){
           _kref = _existing_kref; _natively_owned = true;
@@ -42,19 +40,15 @@ namespace kdu_mni
         unsafe void copy_from(Ckdu_range_set src)
         {
         unsafe {
-        kdu_range_set *tmp_src;
         // src must not be null; its native pointer is read without any check.
-        tmp_src = src._get_kref();
-        Module1.copy_from(this._get_kref(),tmp_src);
+        Module1.copy_from(this._get_kref(),src._get_kref());
         }
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
         unsafe bool is_empty()
         {
-        bool tmp_result;
-        tmp_result = Module1.is_empty(this._get_kref());
-        return tmp_result;
+        return Module1.is_empty(this._get_kref());
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public
@@ -62,10 +56,9 @@ namespace kdu_mni
         {
         bool tmp_result;
         unsafe {
-        kdu_range_set *tmp_rhs = rhs._get_kref();
         // Passes empty_set_defaults_to_zero false, the same as the two-argument overload with
         // false.
-        tmp_result = Module1.contains(this._get_kref(),tmp_rhs,false);
+        tmp_result = Module1.contains(this._get_kref(),rhs._get_kref(),false);
         }
         return tmp_result;
         }
@@ -75,9 +68,7 @@ namespace kdu_mni
         {
         bool tmp_result;
         unsafe {
-        kdu_range_set *tmp_rhs = rhs._get_kref();
-        bool tmp_empty_set_defaults_to_zero = empty_set_defaults_to_zero;
-        tmp_result = Module1.contains(this._get_kref(),tmp_rhs,tmp_empty_set_defaults_to_zero);
+        tmp_result = Module1.contains(this._get_kref(),rhs._get_kref(),empty_set_defaults_to_zero);
         }
         return tmp_result;
         }
@@ -87,10 +78,9 @@ namespace kdu_mni
         {
         bool tmp_result;
         unsafe {
-        kdu_range_set *tmp_rhs = rhs._get_kref();
         // Passes empty_set_defaults_to_zero false, the same as the two-argument overload with
         // false.
-        tmp_result = Module1.KduRangeSetEquals(this._get_kref(),tmp_rhs,false);
+        tmp_result = Module1.KduRangeSetEquals(this._get_kref(),rhs._get_kref(),false);
         }
         return tmp_result;
         }
@@ -100,9 +90,7 @@ namespace kdu_mni
         {
         bool tmp_result;
         unsafe {
-        kdu_range_set *tmp_rhs = rhs._get_kref();
-        bool tmp_empty_set_defaults_to_zero = empty_set_defaults_to_zero;
-        tmp_result = Module1.KduRangeSetEquals(this._get_kref(),tmp_rhs,tmp_empty_set_defaults_to_zero);
+        tmp_result = Module1.KduRangeSetEquals(this._get_kref(),rhs._get_kref(),empty_set_defaults_to_zero);
         }
         return tmp_result;
         }
@@ -125,9 +113,7 @@ namespace kdu_mni
         public
         unsafe Int32 get_num_ranges()
         {
-        Int32 tmp_result;
-        tmp_result = Module1.get_num_ranges(this._get_kref());
-        return tmp_result;
+        return Module1.get_num_ranges(this._get_kref());
         }
         public
         unsafe Ckdu_sampled_range access_range(Int32 n)
@@ -148,9 +134,7 @@ namespace kdu_mni
         public
         unsafe bool test(Int32 index)
         {
-        bool tmp_result;
-        tmp_result = Module1.test(this._get_kref(),index);
-        return tmp_result;
+        return Module1.test(this._get_kref(),index);
         }
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

@@ -57,79 +57,62 @@ namespace kdu_mni
 	  ///***************   Ckdu_region_compositor.set_error_level  ***************
 	  public void
 	  set_error_level(int error_level) {
-	    int _local_error_level = error_level;
 	    // Calls straight through to the native compositor. After disposal _get_kref() yields null.
 	    Module1.dll_import__ckdu_region_compositor_set_error_level_1(_get_kref(),
-	          _local_error_level);
+	          error_level);
 	  }
 
 	  ///******** Ckdu_region_compositor.set_process_aggregation_threshold *******
 	  public void
 	  set_process_aggregation_threshold(float threshold) {
-	    float _local_threshold = threshold;
 	    Module1.dll_import__ckdu_region_compositor_set_process_aggregation_threshold_1(
-	        _get_kref(), _local_threshold);
+	        _get_kref(), threshold);
 	  }
 
 	  ///******** Ckdu_region_compositor.surface_initialization_mode **********
 	  public void
 	  set_surface_initialization_mode([MarshalAs(UnmanagedType.U1)] bool pre_initialize) {
-	    bool _local_pre_initialize = pre_initialize;
 	    Module1.dll_import__ckdu_region_compositor_set_surface_initialization_mode_1(
-	        _get_kref(), _local_pre_initialize);
+	        _get_kref(), pre_initialize);
 	  }
 
 	  ///***************    Ckdu_region_compositor.cull_inactive_ilayers    ***************
 	  public void
 	  cull_inactive_ilayers(int max_inactive) {
-	    int _local_max_inactive = max_inactive;
 	    Module1.dll_import__ckdu_region_compositor_cull_inactive_ilayers_1(
-	    _get_kref(),_local_max_inactive);
+	    _get_kref(),max_inactive);
 	  }
 
 	  ///***************    Ckdu_region_compositor.waiting_for_stream_headers    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  waiting_for_stream_headers() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_waiting_for_stream_headers_1(
+	    return Module1.dll_import__ckdu_region_compositor_waiting_for_stream_headers_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.set_scale    ***************
 	  public void
 	  set_scale([MarshalAs(UnmanagedType.U1)] bool transpose, [MarshalAs(UnmanagedType.U1)] bool vflip,
 	        [MarshalAs(UnmanagedType.U1)] bool hflip, float scale) {
-	    bool _local_transpose = transpose;
-	    bool _local_vflip = vflip;
-	    bool _local_hflip = hflip;
-	    float _local_scale = scale;
 	    Module1.dll_import__ckdu_region_compositor_set_scale_1(_get_kref(),
-	          _local_transpose, _local_vflip, _local_hflip,
-	          _local_scale);
+	          transpose, vflip, hflip,
+	          scale);
 	  }
 
 	  ///***************    Ckdu_region_compositor.check_invalid_scale_code    ***************
 	  public int
 	  check_invalid_scale_code() {
-	    int _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_check_invalid_scale_code_1(
+	    return Module1.dll_import__ckdu_region_compositor_check_invalid_scale_code_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.get_total_composition_dims    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  get_total_composition_dims(Ckdu_dims dims) {
-	    bool _local_ret;
-	    kdu_dims *_local_dims = dims._get_kref();
-	    _local_ret = Module1.dll_import__ckdu_region_compositor_get_total_composition_dims_1(
-	    _get_kref(),_local_dims);
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_region_compositor_get_total_composition_dims_1(
+	    _get_kref(),dims._get_kref());
 	  }
 
 	  ///***************    Ckdu_region_compositor.get_composition_buffer    ***************
@@ -137,10 +120,9 @@ namespace kdu_mni
 	  get_composition_buffer(Ckdu_dims region) {
 	    Ckdu_compositor_buf _local_ret;
 	    kdu_compositor_buf *_local_kdu_ret;
-	    kdu_dims *_local_region = region._get_kref();
 	    _local_kdu_ret =
 	    Module1.dll_import__ckdu_region_compositor_get_composition_buffer_1(
-	    _get_kref(),_local_region);
+	    _get_kref(),region._get_kref());
 	    // A null native buffer becomes a null wrapper, so callers must check the result before
 	    // use.
 	    if(_local_kdu_ret == null)
@@ -154,35 +136,24 @@ namespace kdu_mni
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  push_composition_buffer(long stamp, int id) {
-	    bool _local_ret;
-	    long _local_stamp = stamp;
-	    int _local_id = id;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_push_composition_buffer_1(
-	    _get_kref(),_local_stamp, _local_id);
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_region_compositor_push_composition_buffer_1(
+	    _get_kref(),stamp, id);
 	  }
 
 	  ///***************    Ckdu_region_compositor.pop_composition_buffer    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  pop_composition_buffer() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_pop_composition_buffer_1(
+	    return Module1.dll_import__ckdu_region_compositor_pop_composition_buffer_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.inspect_composition_queue    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  inspect_composition_queue(int elt) {
-	    bool _local_ret;
-	    int _local_elt = elt;
-	    _local_ret = Module1.dll_import__ckdu_region_compositor_inspect_composition_queue_1(
-	    _get_kref(),_local_elt, null, null);
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_region_compositor_inspect_composition_queue_1(
+	    _get_kref(),elt, null, null);
 	  }
 
 	  ///***************    Ckdu_region_compositor.flush_composition_queue    ***************
@@ -194,63 +165,49 @@ namespace kdu_mni
 	  ///***************    Ckdu_region_compositor.set_max_quality_layers    ***************
 	  public void
 	  set_max_quality_layers(int quality_layers) {
-	    int _local_quality_layers = quality_layers;
 	    Module1.dll_import__ckdu_region_compositor_set_max_quality_layers_1(
-	    _get_kref(),_local_quality_layers);
+	    _get_kref(),quality_layers);
 	  }
 
 	  ///***************    Ckdu_region_compositor.get_max_available_quality_layers    ***************
 	  public int
 	  get_max_available_quality_layers() {
-	    int _local_ret;
-	    _local_ret = Module1.dll_import__ckdu_region_compositor_get_max_available_quality_layers_1(
+	    return Module1.dll_import__ckdu_region_compositor_get_max_available_quality_layers_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.process    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  process(int suggested_increment, Ckdu_dims new_region) {
-	    bool _local_ret;
 	    // This overload fills in zero for the centroid pass count and forwards to the fuller
 	    // overload.
 	    int _euf1_max_centroid_passes = 0;
-	    _local_ret = process(suggested_increment, new_region,_euf1_max_centroid_passes);
-	    return _local_ret;
+	    return process(suggested_increment, new_region,_euf1_max_centroid_passes);
 	  }
 
 	  ///***************    Ckdu_region_compositor.is_processing_complete    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  is_processing_complete() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_is_processing_complete_1(
+	    return Module1.dll_import__ckdu_region_compositor_is_processing_complete_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.is_codestream_processing_complete    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  is_codestream_processing_complete() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_is_codestream_processing_complete_1(
+	    return Module1.dll_import__ckdu_region_compositor_is_codestream_processing_complete_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.refresh    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  refresh() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_refresh_1(_get_kref(),
+	    return Module1.dll_import__ckdu_region_compositor_refresh_1(_get_kref(),
 	    null);
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.halt_processing    ***************
@@ -262,19 +219,15 @@ namespace kdu_mni
 	  ///***************    Ckdu_region_compositor.get_num_ilayers    ***************
 	  public int
 	  get_num_ilayers() {
-	    int _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_compositor_get_num_ilayers_1(
+	    return Module1.dll_import__ckdu_region_compositor_get_num_ilayers_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_region_compositor.update_overlays    ***************
 	  public void
 	  update_overlays([MarshalAs(UnmanagedType.U1)] bool start_from_scratch) {
-	    bool _local_start_from_scratch = start_from_scratch;
 	    Module1.dll_import__ckdu_region_compositor_update_overlays_1(_get_kref(),
-	          _local_start_from_scratch);
+	          start_from_scratch);
 	  }
 
 	  ///***************   Ckdu_region_compositor.custom_paint_overlay  ***************

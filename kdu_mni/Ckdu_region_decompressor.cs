@@ -54,32 +54,25 @@ namespace kdu_mni
 	  ///***************   Ckdu_region_decompressor.set_white_stretch  ***************
 	  public void
 	  set_white_stretch(int white_stretch_precision) {
-	    int _local_white_stretch_precision = white_stretch_precision;
 	    Module1.dll_import__ckdu_region_decompressor_set_white_stretch_1(_get_kref(),
-	          _local_white_stretch_precision);
+	          white_stretch_precision);
 	  }
 
 	  ///***************   Ckdu_region_decompressor.set_interpolation_behaviour  ***************
 	  public void
 	  set_interpolation_behaviour(float max_overshoot, int zero_overshoot_threshold) {
-	    int _local_zero_overshoot_threshold;
-	    float _local_max_overshoot = max_overshoot;
-	    // Both arguments are copied into locals in the same order the native call expects them.
-	    _local_zero_overshoot_threshold = zero_overshoot_threshold;
+	    // Both arguments are passed in the order the native call expects them.
 	    Module1.dll_import__ckdu_region_decompressor_set_interpolation_behaviour_1(
-	          _get_kref(),_local_max_overshoot,
-	          _local_zero_overshoot_threshold);
+	          _get_kref(),max_overshoot,
+	          zero_overshoot_threshold);
 	  }
 
 	  ///***************   Ckdu_region_decompressor.finish    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  finish() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_region_decompressor_finish_1(_get_kref(),
+	    return Module1.dll_import__ckdu_region_decompressor_finish_1(_get_kref(),
 	    null);
-	    return _local_ret;
 	  }
 
 	  ///*****************************************************************/

@@ -75,15 +75,11 @@ namespace kdu_mni
 	  ///***************   Ckdu_sample_allocator.pre_alloc   ***************
 	  public void
 	  pre_alloc([MarshalAs(UnmanagedType.U1)] bool use_shorts, int before, int after, int num_requests) {
-	    int _local_before = before;
-	    int _local_after = after;
-	    int _local_num_requests = num_requests;
-	    bool _local_use_shorts = use_shorts;
-	    // The locals are passed in the order the native call expects: shorts flag, before, after,
+	    // The arguments are passed in the order the native call expects: shorts flag, before, after,
 	    // request count.
 	    Module1.dll_import__ckdu_sample_allocator_pre_alloc_1(_get_kref(),
-	          _local_use_shorts, _local_before, _local_after,
-	          _local_num_requests);
+	          use_shorts, before, after,
+	          num_requests);
 	  }
 
 	  ///***************   Ckdu_sample_allocator.finalize   ***************
@@ -96,10 +92,8 @@ namespace kdu_mni
 	  ///***************   Ckdu_sample_allocator.get_size   ***************
 	  public int
 	  get_size() {
-	    int _local_ret;
-	    _local_ret = Module1.dll_import__ckdu_sample_allocator_get_size_1(
+	    return Module1.dll_import__ckdu_sample_allocator_get_size_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///*****************************************************************/

@@ -64,21 +64,17 @@ namespace kdu_mni
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  is_empty() {
-	    bool _local_ret;
-	    _local_ret = Module1.dll_import__ckdu_sampled_range_is_empty_1(
+	    return Module1.dll_import__ckdu_sampled_range_is_empty_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  /* Property getter for property .from */
 	  ///****************    Ckdu_sampled_range.__get_from    ****************
 	  public int
 	  __property_get_from() {
-	    int _local_ret;
 	    // Reads the start of the range through a dedicated native getter.
-	    _local_ret = Module1.KduSampledRangeGetValue(
+	    return Module1.KduSampledRangeGetValue(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  /* Property getter for property .to */
@@ -97,10 +93,8 @@ namespace kdu_mni
 	  ///*****************    Ckdu_sampled_range.__get_step    ****************
 	  public int
 	  __property_get_step() {
-	    int _local_ret;
-	    _local_ret = Module1.dll_import__ckdu_sampled_range_step_1(
+	    return Module1.dll_import__ckdu_sampled_range_step_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///*****************************************************************/
@@ -108,71 +102,60 @@ namespace kdu_mni
 	  ///*****************************************************************/
 	  public int
 	  get_remapping_id(int which) {
-	    int _local_ret;
-	    int _local_which = which;
-	    _local_ret = Module1.dll_import__ckdu_sampled_range_get_remapping_id_1(
-	    _get_kref(),_local_which);
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_sampled_range_get_remapping_id_1(
+	    _get_kref(),which);
 	  }
 
 	  /* Property getter for property .context_type */
 	  ///************    Ckdu_sampled_range.__get_context_type    *************
 	  public int
 	  __property_get_context_type() {
-	    int _local_ret;
-	    _local_ret = Module1.dll_import__ckdu_sampled_range_context_type_1(
+	    return Module1.dll_import__ckdu_sampled_range_context_type_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  /* Property setter for property .from */
 	  ///***************    Ckdu_sampled_range.__set_from    ***************
 	  public void
 	  __property_set_from(int from) {
-	    int _local_from = from;
 	    // Writes the start of the range through a dedicated native setter.
 	    Module1.KduSampledRangeSetValue(_get_kref(),
-	          _local_from);
+	          from);
 	  }
 
 	  /* Property setter for property .to */
 	  ///****************    Ckdu_sampled_range.__set_to    ****************
 	  public void
 	  __property_set_to(int to) {
-	    int _local_to = to;
 	    // Passing the value as an extra argument selects the setter form of the shared native
 	    // name.
 	    Module1.dll_import__ckdu_sampled_range_to_1(_get_kref(),
-	          _local_to);
+	          to);
 	  }
 
 	  /* Property setter for property .step */
 	  ///***************    Ckdu_sampled_range.__set_step    ***************
 	  public void
 	  __property_set_step(int step) {
-	    int _local_step = step;
 	    // Passing the value as an extra argument selects the setter form of the shared native
 	    // name.
 	    Module1.dll_import__ckdu_sampled_range_step_1(_get_kref(),
-	          _local_step);
+	          step);
 	  }
 
 	  ///***************    Ckdu_sampled_range.set_remapping_id    ***************
 	  public void
 	  set_remapping_id(int which, int id_val) {
-	    int _local_which = which;
-	    int _local_id_val = id_val;
 	    Module1.dll_import__ckdu_sampled_range_set_remapping_id_1(
-	    _get_kref(),_local_which, _local_id_val);
+	    _get_kref(),which, id_val);
 	  }
 
 	  /* Property setter for property .context_type */
 	  ///************    Ckdu_sampled_range.__set_context_type    *************
 	  public void
 	  __property_set_context_type(int ctp) {
-	    int _local_ctp = ctp;
 	    Module1.dll_import__ckdu_sampled_range_context_type_1(_get_kref(),
-	          _local_ctp);
+	          ctp);
 	  }
 
 	  /* Property accessors for field `from' */

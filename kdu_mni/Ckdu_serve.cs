@@ -72,11 +72,10 @@ namespace kdu_mni
 	  ///***************    Ckdu_serve.set_window    ***************
 	  public void
 	  set_window(Ckdu_window window) {
-	    kdu_window *_local_window = window._get_kref();
 	    // The window is set with advance off, context 0 and both optional arguments null.
 	    bool _local_advance = false;
 	    int _local_context_id = 0;
-	    Module1.dll_import__ckdu_serve_set_window_1(_get_kref(),_local_window,
+	    Module1.dll_import__ckdu_serve_set_window_1(_get_kref(),window._get_kref(),
 	    null, null, _local_advance, _local_context_id);
 	  }
 
@@ -84,35 +83,26 @@ namespace kdu_mni
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  get_window(Ckdu_window window) {
-	    bool _local_ret;
-	    kdu_window *_local_window = window._get_kref();
 	    // With no context given, the window is read from context 0.
 	    int _euf1_context_id = 0;
-	    _local_ret = Module1.dll_import__ckdu_serve_get_window_1(_get_kref(),
-	    _local_window, _euf1_context_id);
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_serve_get_window_1(_get_kref(),
+	    window._get_kref(), _euf1_context_id);
 	  }
 
 	  ///***************    Ckdu_serve.get_window    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  get_window(Ckdu_window window, int context_id) {
-	    bool _local_ret;
-	    kdu_window *_local_window = window._get_kref();
-	    int _local_context_id = context_id;
-	    _local_ret = Module1.dll_import__ckdu_serve_get_window_1(_get_kref(),
-	    _local_window, _local_context_id);
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_serve_get_window_1(_get_kref(),
+	    window._get_kref(), context_id);
 	  }
 
 	  ///***************    Ckdu_serve.get_image_done    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  get_image_done() {
-	    bool _local_ret;
-	    _local_ret = Module1.dll_import__ckdu_serve_get_image_done_1(
+	    return Module1.dll_import__ckdu_serve_get_image_done_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  ///*****************************************************************/

@@ -51,13 +51,10 @@ namespace kdu_mni
 	  ///***************    Ckdu_serve_target.get_codestream_ranges    ***************
 	  public nint
 	  get_codestream_ranges(ref int num_ranges) {
-	    nint _local_ret;
 	    // A stream id of -1 is passed when the caller gives none, and the fuller overload handles
 	    // it.
 	    int _local_stream_id = -1;
-	    _local_ret =
-	    get_codestream_ranges(ref num_ranges, _local_stream_id);
-	    return _local_ret;
+	    return get_codestream_ranges(ref num_ranges, _local_stream_id);
 	  }
 
 	  ///***************    Ckdu_serve_target.get_codestream_siz_info    ***************
@@ -67,17 +64,14 @@ namespace kdu_mni
 	        Ckdu_dims tile_partition, Ckdu_dims tile_indices,
 	        ref int num_components, ref int num_output_components,
 	        ref int max_discard_levels, ref int max_quality_layers) {
-	    bool _local_ret;
 	    // Both optional coordinate outputs are null, so only the ref counts and dims are filled.
 	    Ckdu_coords _euf1_component_subs = null;
 	    Ckdu_coords _euf2_coords = null;
-	    _local_ret =
-	    get_codestream_siz_info(codestream_id, image_dims, tile_partition,
+	    return get_codestream_siz_info(codestream_id, image_dims, tile_partition,
 	               tile_indices,
 	               ref num_components, ref num_output_components,
 	               ref max_discard_levels, ref max_quality_layers,
 	               _euf1_component_subs, _euf2_coords);
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_serve_target.get_codestream_siz_info    ***************
@@ -88,17 +82,14 @@ namespace kdu_mni
 	        ref int num_components, ref int num_output_components,
 	        ref int max_discard_levels, ref int max_quality_layers,
 	        Ckdu_coords component_subs) {
-	    bool _local_ret;
 	    // Only the component subsampling output is requested. The last coordinate output stays
 	    // null.
 	    Ckdu_coords _euf1_coords = null;
-	    _local_ret =
-	    get_codestream_siz_info(codestream_id, image_dims, tile_partition,
+	    return get_codestream_siz_info(codestream_id, image_dims, tile_partition,
 	               tile_indices,
 	               ref num_components, ref num_output_components,
 	               ref max_discard_levels, ref max_quality_layers,
 	               component_subs, _euf1_coords);
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_serve_target.get_codestream_rd_info    ***************
@@ -106,15 +97,12 @@ namespace kdu_mni
 	  public bool
 	  get_codestream_rd_info(int codestream_id, ref int num_layer_slopes,
 	        ref int num_layer_lengths) {
-	    bool _local_ret;
 	    // Only the counts are wanted, so both array outputs are passed as null.
 	    long[] _euf1_layer_byte_lengths = null;
 	    int[] _euf2_layer_log_slopes = null;
-	    _local_ret =
-	    get_codestream_rd_info(codestream_id, ref num_layer_slopes,
+	    return get_codestream_rd_info(codestream_id, ref num_layer_slopes,
 	               ref num_layer_lengths, _euf2_layer_log_slopes,
 	               _euf1_layer_byte_lengths);
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_serve_target.get_codestream_rd_info    ***************
@@ -122,25 +110,20 @@ namespace kdu_mni
 	  public bool
 	  get_codestream_rd_info(int codestream_id, ref int num_layer_slopes,
 	        ref int num_layer_lengths, int[] layer_log_slopes) {
-	    bool _local_ret;
 	    // Slopes are filled only if the caller supplies the array, and byte lengths are never
 	    // requested here.
 	    long[] _euf1_layer_byte_lengths = null;
-	    _local_ret =
-	    get_codestream_rd_info(codestream_id, ref num_layer_slopes,
+	    return get_codestream_rd_info(codestream_id, ref num_layer_slopes,
 	               ref num_layer_lengths, layer_log_slopes,
 	               _euf1_layer_byte_lengths);
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_serve_target.find_roi    ***************
 	  public int
 	  find_roi(int stream_id) {
-	    int _local_ret;
 	    // A null producer-name filter is passed on to the two-argument find_roi.
 	    string _euf1_producer_names = null;
-	    _local_ret = find_roi(stream_id,_euf1_producer_names);
-	    return _local_ret;
+	    return find_roi(stream_id,_euf1_producer_names);
 	  }
 
 	  ///*****************************************************************/

@@ -8,17 +8,13 @@ namespace kdu_mni {
 		/// Reinterprets the inherited handle; valid only for wrappers made by this constructor.
 		/// </summary>
 		protected internal unsafe kdu_simple_video_source *_get_kref() {
-			var _k_result = (kdu_simple_video_source *)_kref;
-			return _k_result;
+			return (kdu_simple_video_source *)_kref;
 		}
 		protected internal unsafe Ckdu_simple_video_source(kdu_simple_video_source *_existing_kref) : base((kdu_compressed_video_source *)_existing_kref) {
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool exists()  {
-			bool _k_result;
-			var _k_mret = eskglobaldec.kdu_simple_video_source_exists(_get_kref());
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.kdu_simple_video_source_exists(_get_kref());
 		}
 	}
 }

@@ -65,29 +65,22 @@ namespace kdu_mni
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  finish() {
-	    bool _local_ret;
 	    // Zero layer specs with null arrays leaves layer choices to the native finish call.
 	    int _local_num_layer_specs = 0;
-	    _local_ret =
-	    Module1.dll_import__ckdu_stripe_compressor_finish_1(_get_kref(),
+	    return Module1.dll_import__ckdu_stripe_compressor_finish_1(_get_kref(),
 	    _local_num_layer_specs, null,
 	    null);
-	    return _local_ret;
 	  }
 
 	  ///***************    Ckdu_stripe_compressor.finish    ***************
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  finish(int num_layer_specs) {
-	    bool _local_ret;
 	    // The layer-spec count is passed on, but both arrays are null, so no explicit sizes or
 	    // slopes are supplied.
-	    int _local_num_layer_specs = num_layer_specs;
-	    _local_ret =
-	    Module1.dll_import__ckdu_stripe_compressor_finish_1(_get_kref(),
-	    _local_num_layer_specs, null,
+	    return Module1.dll_import__ckdu_stripe_compressor_finish_1(_get_kref(),
+	    num_layer_specs, null,
 	    null);
-	    return _local_ret;
 	  }
 
 	  ///*****************************************************************/

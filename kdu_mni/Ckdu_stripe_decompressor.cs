@@ -65,10 +65,7 @@ namespace kdu_mni
 	  [return: MarshalAs(UnmanagedType.U1)]
 	  public bool
 	  finish() {
-	    bool _local_ret;
-	    _local_ret =
-	    Module1.dll_import__ckdu_stripe_decompressor_finish_1(_get_kref());
-	    return _local_ret;
+	    return Module1.dll_import__ckdu_stripe_decompressor_finish_1(_get_kref());
 	  }
 
 	  ///*****************************************************************/

@@ -9,8 +9,7 @@ namespace kdu_mni {
 		/// Reinterprets the inherited handle as an mj2_video_source.
 		/// </summary>
 		protected internal unsafe mj2_video_source *_get_kref() {
-			var _k_result = (mj2_video_source *)_kref;
-			return _k_result;
+			return (mj2_video_source *)_kref;
 		}
 		protected internal unsafe Cmj2_video_source(mj2_video_source *_existing_kref) : base((kdu_compressed_video_source *)_existing_kref) {
 		}
@@ -18,64 +17,34 @@ namespace kdu_mni {
 		/// Returned as long so that the full unsigned range of the index fits.
 		/// </summary>
 		public unsafe long get_track_idx()  {
-			long _k_result;
-			var _k_mret = eskglobaldec.mj2_video_source_get_track_idx(_get_kref());
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.mj2_video_source_get_track_idx(_get_kref());
 		}
 		public unsafe Int16 get_compositing_order()  {
-			Int16 _k_result;
-			var _k_mret = eskglobaldec.mj2_video_source_get_compositing_order(_get_kref());
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.mj2_video_source_get_compositing_order(_get_kref());
 		}
 		public unsafe Int16 get_graphics_mode()  {
-			Int16 _k_result;
-			var _k_mret = eskglobaldec.mj2_video_source_get_graphics_mode(_get_kref());
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.mj2_video_source_get_graphics_mode(_get_kref());
 		}
 		public unsafe Int32 get_stream_idx(Int32 field_idx)  {
-			Int32 _k_result;
-			Int32 ltmpint0;
-			ltmpint0 = field_idx;
-			var _k_mret = eskglobaldec.mj2_video_source_get_stream_idx(_get_kref(),ltmpint0);
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.mj2_video_source_get_stream_idx(_get_kref(),field_idx);
 		}
 		/// <summary>
 		/// Opens with a null thread environment, so no Ckdu_thread_env is handed to the call.
 		/// </summary>
 		public Int32 open_stream(Int32 field_idx,Cjp2_input_box input_box)  {
 			Ckdu_thread_env env = null;
-			Int32 _k_result;
 			env = null;
-			_k_result = open_stream(field_idx,input_box,env);
-			return _k_result;
+			return open_stream(field_idx,input_box,env);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool can_open_stream(Int32 field_idx)  {
-			bool _k_result;
-			Int32 ltmpint1;
-			bool ltmpbool2;
-			ltmpint1 = field_idx;
-			ltmpbool2 = true;
-			var _k_mret = eskglobaldec.mj2_video_source_can_open_stream(_get_kref(),ltmpint1,
-				ltmpbool2);
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.mj2_video_source_can_open_stream(_get_kref(),field_idx,
+				true);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool can_open_stream(Int32 field_idx,[MarshalAs(UnmanagedType.U1)] bool need_main_header)  {
-			bool _k_result;
-			Int32 ltmpint3;
-			bool ltmpbool4;
-			ltmpint3 = field_idx;
-			ltmpbool4 = need_main_header;
-			var _k_mret = eskglobaldec.mj2_video_source_can_open_stream(_get_kref(),ltmpint3,
-				ltmpbool4);
-			_k_result = _k_mret;
-			return _k_result;
+			return eskglobaldec.mj2_video_source_can_open_stream(_get_kref(),field_idx,
+				need_main_header);
 		}
 	}
 }

@@ -10,8 +10,7 @@ internal partial class Module1
 	{
 		// A handle is set when its first 8 bytes are non-zero. The Reset helpers write zero there
 		// and return the same pointer, so calls can be chained.
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static jpx_codestream_target* JpxCodestreamTargetReset(jpx_codestream_target* self)
@@ -23,8 +22,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool JpxCodestreamTargetIsSet(jpx_codestream_target* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static jpx_layer_source* JpxLayerSourceReset(jpx_layer_source* self)
@@ -36,8 +34,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool JpxLayerSourceIsSet(jpx_layer_source* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static jpx_layer_target* JpxLayerTargetReset(jpx_layer_target* self)
@@ -49,16 +46,14 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool JpxLayerTargetIsSet(jpx_layer_target* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KduRoiEditorIsEmpty(jpx_roi_editor* self)
 	{
 		// This check reads only a 4-byte int at the start of the struct, not 8 bytes.
-		int num = *(int*)self;
-		return num == 0;
+		return *(int*)self == 0;
 	}
 
 	internal unsafe static void* KduRoiEditorDestroy(jpx_roi_editor* self, uint flags)
@@ -83,8 +78,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool JpxMetanodeIsSet(jpx_metanode* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static jpx_meta_manager* JpxMetaManagerReset(jpx_meta_manager* self)
@@ -96,8 +90,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool JpxMetaManagerIsSet(jpx_meta_manager* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static int KduSampledRangeGetValue(kdu_sampled_range* self)
@@ -121,7 +114,7 @@ internal partial class Module1
 	{
 		// Equality requires the check to hold in both directions, so one set only contained in the
 		// other does not count.
-		return ((((kdu_range_set_contains(self, rhs, empty_set_defaults_to_zero)) && (kdu_range_set_contains(rhs, self, empty_set_defaults_to_zero))) ? 1 : 0) != 0);
+		return kdu_range_set_contains(self, rhs, empty_set_defaults_to_zero) && kdu_range_set_contains(rhs, self, empty_set_defaults_to_zero);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -167,8 +160,7 @@ internal partial class Module1
 	internal unsafe static bool KduWindowModelIsSet(kdu_window_model* self)
 	{
 		// Only the first byte is tested here.
-		byte b = *(byte*)self;
-		return b != 0;
+		return *(byte*)self != 0;
 	}
 
 	/// <summary>
@@ -248,8 +240,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool Mj2SourceIsSet(mj2_source* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static mj2_target* Mj2TargetReset(mj2_target* self)
@@ -261,8 +252,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool Mj2TargetIsSet(mj2_target* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static void KduTiffdirReset(kdu_tiffdir* self)
@@ -274,8 +264,7 @@ internal partial class Module1
 	internal unsafe static bool KduTiffdirIsSet(kdu_tiffdir* self)
 	{
 		// Only the first byte is tested here.
-		byte b = *(byte*)self;
-		return b != 0;
+		return *(byte*)self != 0;
 	}
 
 	internal unsafe static kdu_serve* KduServeReset(kdu_serve* self)
@@ -299,15 +288,13 @@ internal partial class Module1
 	internal unsafe static bool KduIlayerRefIsNull(kdu_ilayer_ref* self)
 	{
 		// IsNull and IsSet read the same field and always give opposite answers.
-		long num = *(long*)self;
-		return num == 0;
+		return *(long*)self == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KduIlayerRefIsSet(kdu_ilayer_ref* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static kdu_istream_ref* KduIstreamRefReset(kdu_istream_ref* self)
@@ -320,15 +307,13 @@ internal partial class Module1
 	internal unsafe static bool KduIstreamRefIsNull(kdu_istream_ref* self)
 	{
 		// IsNull and IsSet read the same field and always give opposite answers.
-		long num = *(long*)self;
-		return num == 0;
+		return *(long*)self == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KduIstreamRefIsSet(kdu_istream_ref* self)
 	{
-		long num = *(long*)self;
-		return num != 0;
+		return *(long*)self != 0;
 	}
 
 	internal unsafe static int KduOverlayParamsGetValue(kdu_overlay_params* self)
@@ -655,8 +640,7 @@ internal partial class Module1
 		// Free must be called exactly once per Alloc. Converting a zero value to GCHandle throws
 		// InvalidOperationException, so a second Free after the field has been zeroed fails
 		// instead of freeing another handle.
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -664,8 +648,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static CacheHandle* BindCacheHandle(CacheHandle* self, kdu_mni.Ckdu_cache value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		// A normal handle keeps the managed callback object alive until the handle is freed or
 		// retargeted, even when only native code refers to it. Passing null releases that
 		// reference.
@@ -675,8 +658,7 @@ internal partial class Module1
 
 	internal unsafe static kdu_mni.Ckdu_cache GetCacheFromHandle(CacheHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		// Returns null if nothing was bound. If the bound object is of another type, the cast
 		// throws InvalidCastException.
 		return (kdu_mni.Ckdu_cache)gCHandle.Target;
@@ -695,8 +677,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeClientNotifierHandle(ClientNotifierHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -704,8 +685,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static ClientNotifierHandle* BindClientNotifierHandle(ClientNotifierHandle* self, kdu_mni.Ckdu_client_notifier value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		// Keeps the notifier reachable while native code holds only the struct.
 		gCHandle.Target = (value);
 		return self;
@@ -713,8 +693,7 @@ internal partial class Module1
 
 	internal unsafe static kdu_mni.Ckdu_client_notifier GetClientNotifierFromHandle(ClientNotifierHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		return (kdu_mni.Ckdu_client_notifier)gCHandle.Target;
 	}
 
@@ -730,8 +709,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeCompressedSourceHandle(CompressedSourceHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -739,16 +717,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static CompressedSourceHandle* BindCompressedSourceHandle(CompressedSourceHandle* self, kdu_mni.Ckdu_compressed_source_nonnative value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Target = (value);
 		return self;
 	}
 
 	internal unsafe static kdu_mni.Ckdu_compressed_source_nonnative GetCompressedSourceFromHandle(CompressedSourceHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		return (kdu_mni.Ckdu_compressed_source_nonnative)gCHandle.Target;
 	}
 
@@ -764,8 +740,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeCompressedTargetHandle(CompressedTargetHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -773,16 +748,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static CompressedTargetHandle* BindCompressedTargetHandle(CompressedTargetHandle* self, kdu_mni.Ckdu_compressed_target_nonnative value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Target = (value);
 		return self;
 	}
 
 	internal unsafe static kdu_mni.Ckdu_compressed_target_nonnative GetCompressedTargetFromHandle(CompressedTargetHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		return (kdu_mni.Ckdu_compressed_target_nonnative)gCHandle.Target;
 	}
 
@@ -798,8 +771,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeMessageHandle(MessageHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -807,16 +779,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static MessageHandle* BindMessageHandle(MessageHandle* self, kdu_mni.Ckdu_message value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Target = (value);
 		return self;
 	}
 
 	internal unsafe static kdu_mni.Ckdu_message GetMessageFromHandle(MessageHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		return (kdu_mni.Ckdu_message)gCHandle.Target;
 	}
 
@@ -832,8 +802,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeRegionCompositorHandle(RegionCompositorHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -841,16 +810,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static RegionCompositorHandle* BindRegionCompositorHandle(RegionCompositorHandle* self, kdu_mni.Ckdu_region_compositor value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Target = (value);
 		return self;
 	}
 
 	internal unsafe static kdu_mni.Ckdu_region_compositor GetRegionCompositorFromHandle(RegionCompositorHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		return (kdu_mni.Ckdu_region_compositor)gCHandle.Target;
 	}
 
@@ -866,8 +833,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void FreeThreadSafeMessageHandle(ThreadSafeMessageHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -875,16 +841,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static ThreadSafeMessageHandle* BindThreadSafeMessageHandle(ThreadSafeMessageHandle* self, kdu_mni.Ckdu_thread_safe_message value)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Target = (value);
 		return self;
 	}
 
 	internal unsafe static kdu_mni.Ckdu_thread_safe_message GetThreadSafeMessageFromHandle(ThreadSafeMessageHandle* self)
 	{
-		IntPtr ptr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)ptr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		return (kdu_mni.Ckdu_thread_safe_message)gCHandle.Target;
 	}
 }

@@ -276,8 +276,7 @@ internal partial class Module1
     {
         // The handle is freed and then the slot is zeroed. Calling FreeGCHandleSlot again on the
         // same slot would then turn a zero pointer into a GCHandle.
-        IntPtr ptr = new IntPtr(*(long*)n);
-        GCHandle gchandle = (GCHandle)ptr;
+        GCHandle gchandle = (GCHandle)new IntPtr(*(long*)n);
         gchandle.Free();
         *(long*)n = 0L;
     }
@@ -285,8 +284,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe ManagedStringRoot* SetErrorMessage(ManagedStringRoot* n, string value)
     {
-        IntPtr ptr = new IntPtr(*(long*)n);
-        GCHandle gchandle = (GCHandle)ptr;
+        GCHandle gchandle = (GCHandle)new IntPtr(*(long*)n);
         // Only the handle's target changes, so the slot must already hold a handle from
         // AllocGCHandleSlot.
         gchandle.Target = value;
@@ -295,8 +293,7 @@ internal partial class Module1
 
     internal static unsafe string GetErrorMessage(ManagedStringRoot* n)
     {
-        IntPtr ptr = new IntPtr(*(long*)n);
-        GCHandle gchandle = (GCHandle)ptr;
+        GCHandle gchandle = (GCHandle)new IntPtr(*(long*)n);
         return (string)gchandle.Target;
     }
 
@@ -305,8 +302,7 @@ internal partial class Module1
     {
         if (Module1.lockObjectHandle != null)
         {
-            IntPtr value = new IntPtr(Module1.lockObjectHandle);
-            return (ValueType)GCHandle.FromIntPtr(value);
+            return (ValueType)GCHandle.FromIntPtr(new IntPtr(Module1.lockObjectHandle));
         }
         return null;
     }
@@ -416,11 +412,10 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool value = true;
         int result = 0;
         // The atexit table is set up only if a lock object exists after the scope is opened. If it
         // does not, the result stays 0 and no memory is allocated.
-        if (Module1.BeginLockAndCheck() == value)
+        if (Module1.BeginLockAndCheck())
         {
             // 256 bytes hold 32 entries of 8-byte function pointers, which matches the
             // exitListSize of 32. The begin pointer is stored encoded, and end starts equal to
@@ -437,8 +432,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool value = true;
-        if (Module1.BeginLockAndCheck() == value)
+        if (Module1.BeginLockAndCheck())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(256);
             Module1.__onexitbegin_app_domain = (delegate*<void>*)Module1._encode_pointer(intPtr.ToPointer());

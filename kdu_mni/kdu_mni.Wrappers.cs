@@ -73,12 +73,8 @@ public unsafe class Ckdu_window_prefs :
 
 	public int update(Ckdu_window_prefs src)
 	{
-		int result;
-		int retval;
 		kdu_window_prefs *src_kref = src._get_kref();
-		retval = Module1.KduWindowPrefsUpdate(this._get_kref(),src_kref);
-		result=retval;
-		return result;
+		return Module1.KduWindowPrefsUpdate(this._get_kref(),src_kref);
 	}
 
 	/// <summary>
@@ -86,38 +82,23 @@ public unsafe class Ckdu_window_prefs :
 	/// </summary>
 	public bool set_pref(int pref_flag)
 	{
-		bool result;
-		bool retval;
-		int x0 = pref_flag;
-		retval = Module1.KduWindowPrefsSetPref(this._get_kref(),x0,false);
-		result=(retval);
-		return result;
+		return Module1.KduWindowPrefsSetPref(this._get_kref(),pref_flag,false);
 	}
 
 	public bool set_pref(int pref_flag, bool make_required)
 	{
-		bool result;
-		bool retval;
-		int x0 = pref_flag;
-		bool x1 = make_required;
-		retval = Module1.KduWindowPrefsSetPref(this._get_kref(),x0,x1);
-		result=(retval);
-		return result;
+		return Module1.KduWindowPrefsSetPref(this._get_kref(),pref_flag,make_required);
 	}
 
 	public void set_max_bandwidth(long max_bw)
 	{
-		long x0 = max_bw;
-		Module1.KduWindowPrefsSetMaxBandwidth(this._get_kref(),x0,false);
+		Module1.KduWindowPrefsSetMaxBandwidth(this._get_kref(),max_bw,false);
 		return;
 	}
 
 	public void set_max_bandwidth(long max_bw, bool make_required)
 	{
-		bool x1;
-		long x0 = max_bw;
-		x1 = make_required;
-		Module1.KduWindowPrefsSetMaxBandwidth(this._get_kref(),x0,x1);
+		Module1.KduWindowPrefsSetMaxBandwidth(this._get_kref(),max_bw,make_required);
 		return;
 	}
 
@@ -126,32 +107,21 @@ public unsafe class Ckdu_window_prefs :
 		// Only the low 32 bits of bw_slice reach native code in the default unchecked context. For
 		// example, 4294967301 (2^32 + 5) arrives as 5 and -1 arrives as 4294967295, whereas
 		// set_max_bandwidth passes the full 64-bit value.
-		uint x0 = (uint) bw_slice;
-		Module1.KduWindowPrefsSetBandwidthSlice(this._get_kref(),x0,false);
+		Module1.KduWindowPrefsSetBandwidthSlice(this._get_kref(),(uint) bw_slice,false);
 		return;
 	}
 
 	public void set_bandwidth_slice(long bw_slice, bool make_required)
 	{
-		bool x1;
-		uint x0 = (uint) bw_slice;
-		x1 = make_required;
-		Module1.KduWindowPrefsSetBandwidthSlice(this._get_kref(),x0,x1);
+		Module1.KduWindowPrefsSetBandwidthSlice(this._get_kref(),(uint) bw_slice,make_required);
 		return;
 	}
 
 	public int get_colour_description_priority(int space, int prec, byte approx)
 	{
-		int result;
-		int retval;
 		// The int is cast to jp2_colour_space with no range check, so any value, including ones
 		// outside the enumeration, is passed through.
-		jp2_colour_space x0 = (jp2_colour_space) space;
-		int x1 = prec;
-		byte x2 = approx;
-		retval = Module1.KduWindowPrefsGetColourDescriptionPriority(this._get_kref(),x0,x1,x2);
-		result=retval;
-		return result;
+		return Module1.KduWindowPrefsGetColourDescriptionPriority(this._get_kref(),(jp2_colour_space) space,prec,approx);
 	}
     
 	protected virtual void Dispose(bool disposing)
@@ -263,11 +233,7 @@ public unsafe class Cmj2_source :
 
 	public bool exists()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.Mj2SourceIsSet(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.Mj2SourceIsSet(this._get_kref());
 	}
 
 	public void close()
@@ -292,32 +258,21 @@ public unsafe class Cmj2_source :
 
 	public long get_next_track(long prev_track_idx)
 	{
-		long result;
-		uint retval;
 		// The track index is truncated to 32 bits on the way in. The result is widened from uint,
 		// so it is never negative and lies in 0..4294967295.
-		uint x0 = (uint) prev_track_idx;
-		retval = Module1.Mj2SourceGetNextTrack(this._get_kref(),x0);
-		result=retval;
-		return result;
+		return Module1.Mj2SourceGetNextTrack(this._get_kref(),(uint) prev_track_idx);
 	}
 
 	public int get_track_type(long track_idx)
 	{
-		int result;
-		int retval;
-		uint x0 = (uint) track_idx;
-		retval = Module1.Mj2SourceGetTrackType(this._get_kref(),x0);
-		result=retval;
-		return result;
+		return Module1.Mj2SourceGetTrackType(this._get_kref(),(uint) track_idx);
 	}
 
 	public Cmj2_video_source access_video_track(long track_idx)
 	{
 		Cmj2_video_source result;
 		mj2_video_source *retval;
-		uint x0 = (uint) track_idx;
-		retval = Module1.Mj2SourceAccessVideoTrack(this._get_kref(),x0);
+		retval = Module1.Mj2SourceAccessVideoTrack(this._get_kref(),(uint) track_idx);
 		if (retval == null)
 			result = null;
 		else
@@ -422,22 +377,12 @@ public unsafe class Ccod_params :
 	/// </summary>
 	public bool is_valid_decomp_terminator(int val)
 	{
-		bool result;
-		bool retval;
-		int x0 = val;
-		retval = Module1.CodParamsIsValidDecompTerminator(x0);
-		result=(retval);
-		return result;
+		return Module1.CodParamsIsValidDecompTerminator(val);
 	}
 
 	public int transpose_decomp(int val)
 	{
-		int result;
-		int retval;
-		int x0 = val;
-		retval = Module1.CodParamsTransposeDecomp(x0);
-		result=retval;
-		return result;
+		return Module1.CodParamsTransposeDecomp(val);
 	}
 }
 
@@ -503,11 +448,7 @@ public unsafe partial class Cjp2_input_box :
 
 	public bool exists()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.Jp2InputBoxExists(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.Jp2InputBoxExists(this._get_kref());
 	}
 
 	public bool open(Cjp2_family_src src)
@@ -530,69 +471,40 @@ public unsafe partial class Cjp2_input_box :
 
 	public bool has_caching_source()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.Jp2InputBoxHasCachingSource(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.Jp2InputBoxHasCachingSource(this._get_kref());
 	}
 
 	public long get_box_type()
 	{
-		long result;
-		uint retval;
 		// The box type comes back as uint and is widened to long, so it is always within
 		// 0..4294967295 and never negative.
-		retval = Module1.Jp2InputBoxGetBoxType(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2InputBoxGetBoxType(this._get_kref());
 	}
 
 	public int get_box_header_length()
 	{
-		int result;
-		int retval;
-		retval = Module1.Jp2InputBoxGetBoxHeaderLength(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2InputBoxGetBoxHeaderLength(this._get_kref());
 	}
 
 	public long get_remaining_bytes()
 	{
-		long result;
-		long retval;
-		retval = Module1.Jp2InputBoxGetRemainingBytes(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2InputBoxGetRemainingBytes(this._get_kref());
 	}
 
 	public long get_box_bytes()
 	{
-		long result;
-		long retval;
-		retval = Module1.Jp2InputBoxGetBoxBytes(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2InputBoxGetBoxBytes(this._get_kref());
 	}
 
 	public bool is_complete()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.Jp2InputBoxIsComplete(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.Jp2InputBoxIsComplete(this._get_kref());
 	}
 
 	public bool set_codestream_scope(long codestream_id)
 	{
-		bool result;
-		bool retval;
 		// The one-argument form always passes true as the second argument.
-		bool x1 = true;
-		retval = this.set_codestream_scope(codestream_id,x1);
-		result=(retval);
-		return result;
+		return this.set_codestream_scope(codestream_id,true);
 	}
 }
 
@@ -616,63 +528,41 @@ public unsafe partial class Cjp2_output_box :
 
 	public bool exists()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.Jp2OutputBoxExists(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.Jp2OutputBoxExists(this._get_kref());
 	}
 
 	public void open(Cjp2_output_box super_box, long box_type)
 	{
-		bool x2;
 		// These shorter open and open_next forms always pass false as the trailing flag.
-		x2 = false;
-		this.open(super_box,box_type,x2);
+		this.open(super_box,box_type,false);
 		return;
 	}
 
 	public void open(Cjp2_family_tgt tgt, long box_type)
 	{
-		bool x2;
-		x2 = false;
-		this.open(tgt,box_type,x2);
+		this.open(tgt,box_type,false);
 		return;
 	}
 
 	public void open_next(long box_type)
 	{
-		bool x1;
-		x1 = false;
-		this.open_next(box_type,x1);
+		this.open_next(box_type,false);
 		return;
 	}
 
 	public long get_box_type()
 	{
-		long result;
-		uint retval;
-		retval = Module1.Jp2OutputBoxGetBoxType(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2OutputBoxGetBoxType(this._get_kref());
 	}
 
 	public long get_box_length()
 	{
-		long result;
-		long retval;
-		retval = Module1.Jp2OutputBoxGetBoxLength(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2OutputBoxGetBoxLength(this._get_kref());
 	}
 
 	public int get_header_length()
 	{
-		int result;
-		int retval;
-		retval = Module1.Jp2OutputBoxGetHeaderLength(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.Jp2OutputBoxGetHeaderLength(this._get_kref());
 	}
 
 	public void set_rubber_length()
@@ -687,45 +577,25 @@ public unsafe partial class Cjp2_output_box :
 	/// </summary>
 	public bool write(byte byte_)
 	{
-		bool result;
-		bool retval;
-		byte x0 = byte_;
-		retval = Module1.WriteBoxValue(this._get_kref(),x0);
-		result=(retval);
-		return result;
+		return Module1.WriteBoxValue(this._get_kref(),byte_);
 	}
 
 	public bool write(short word)
 	{
-		bool result;
-		bool retval;
-		short x0 = word;
-		retval = Module1.WriteBoxValue(this._get_kref(),x0);
-		result=(retval);
-		return result;
+		return Module1.WriteBoxValue(this._get_kref(),word);
 	}
 
 	public bool write(int dword)
 	{
-		bool result;
-		bool retval;
-		int x0 = dword;
-		retval = Module1.WriteBoxValue(this._get_kref(),x0);
-		result=(retval);
-		return result;
+		return Module1.WriteBoxValue(this._get_kref(),dword);
 	}
 
 	public bool write(long dword)
 	{
-		bool result;
-		bool retval;
 		// Only the low 32 bits are passed, as an unsigned value. For example, 0x100000002 is
 		// passed as 2, and a negative long becomes a large unsigned value rather than staying
 		// negative.
-		uint x0 = (uint) dword;
-		retval = Module1.WriteBoxValue(this._get_kref(),x0);
-		result=(retval);
-		return result;
+		return Module1.WriteBoxValue(this._get_kref(),(uint) dword);
 	}
 }
 
@@ -801,56 +671,32 @@ public unsafe partial class Ckdu_cache :
 
 	public void add_to_databin(int databin_class, long codestream_id, long databin_id, byte[] data, int offset, int num_bytes, bool is_final)
 	{
-		bool x7;
-		bool x8;
 		// The shorter overloads fill add_as_most_recent with true and the ninth argument with
 		// false.
-		x7 = true;
-		x8 = false;
-		this.add_to_databin(databin_class,codestream_id,databin_id,data,offset,num_bytes,is_final,x7,x8);
+		this.add_to_databin(databin_class,codestream_id,databin_id,data,offset,num_bytes,is_final,true,false);
 		return;
 	}
 
 	public void add_to_databin(int databin_class, long codestream_id, long databin_id, byte[] data, int offset, int num_bytes, bool is_final, bool add_as_most_recent)
 	{
-		bool x8;
-		x8 = false;
-		this.add_to_databin(databin_class,codestream_id,databin_id,data,offset,num_bytes,is_final,add_as_most_recent,x8);
+		this.add_to_databin(databin_class,codestream_id,databin_id,data,offset,num_bytes,is_final,add_as_most_recent,false);
 		return;
 	}
 
 	public int get_databin_length(int databin_class, long codestream_id, long databin_id)
 	{
-		int result;
-		int retval;
 		// Passing null for the flag array means only the returned length reaches the caller.
-		bool[] x3 = null;
-		x3 = null;
-		retval = this.get_databin_length(databin_class,codestream_id,databin_id,x3);
-		result=retval;
-		return result;
+		return this.get_databin_length(databin_class,codestream_id,databin_id,null);
 	}
 
 	public long get_next_lru_databin(int databin_class, long codestream_id, long databin_id)
 	{
-		long result;
-		long retval;
-		bool x3;
-		x3 = false;
-		retval = this.get_next_lru_databin(databin_class,codestream_id,databin_id,x3);
-		result=retval;
-		return result;
+		return this.get_next_lru_databin(databin_class,codestream_id,databin_id,false);
 	}
 
 	public long get_next_mru_databin(int databin_class, long codestream_id, long databin_id)
 	{
-		long result;
-		long retval;
-		bool x3;
-		x3 = false;
-		retval = this.get_next_mru_databin(databin_class,codestream_id,databin_id,x3);
-		result=retval;
-		return result;
+		return this.get_next_mru_databin(databin_class,codestream_id,databin_id,false);
 	}
 
 	/// <summary>
@@ -868,21 +714,12 @@ public unsafe partial class Ckdu_cache :
 
 	public long get_peak_cache_memory()
 	{
-		long result;
-		long retval;
-		retval = Module1.KduCacheGetPeakCacheMemory(this._get_kref());
-		result=retval;
-		return result;
+		return Module1.KduCacheGetPeakCacheMemory(this._get_kref());
 	}
 
 	public long get_transferred_bytes(int databin_class)
 	{
-		long result;
-		long retval;
-		int x0 = databin_class;
-		retval = Module1.KduCacheGetTransferredBytes(this._get_kref(),x0);
-		result=retval;
-		return result;
+		return Module1.KduCacheGetTransferredBytes(this._get_kref(),databin_class);
 	}
 }
 
@@ -929,50 +766,32 @@ public unsafe partial class Ckdu_compressed_source_nonnative :
 	/// </summary>
 	public override int get_capabilities()
 	{
-		int result;
-		int x0 = 0;
-		result=x0;
-		return result;
+		return 0;
 	}
 
 	public override bool seek(long offset)
 	{
-		bool result;
-		bool x1 = false;
-		result=(x1);
-		return result;
+		return false;
 	}
 
 	public override long get_pos()
 	{
-		long result;
-		long x0 = 0;
-		result=x0;
-		return result;
+		return 0;
 	}
 
 	public override bool set_tileheader_scope(int tnum, int num_tiles)
 	{
-		bool result;
-		bool x2 = false;
-		result=(x2);
-		return result;
+		return false;
 	}
 
 	public override bool set_precinct_scope(long unique_id)
 	{
-		bool result;
-		bool x1 = false;
-		result=(x1);
-		return result;
+		return false;
 	}
 
 	public virtual int post_read(int num_bytes)
 	{
-		int result;
-		int x1 = 0;
-		result=x1;
-		return result;
+		return 0;
 	}
 }
 
@@ -1000,18 +819,12 @@ public unsafe partial class Ckdu_compressed_target_nonnative :
 	/// </summary>
 	public override bool start_rewrite(long backtrack)
 	{
-		bool result;
-		bool x1 = false;
-		result=(x1);
-		return result;
+		return false;
 	}
 
 	public override bool end_rewrite()
 	{
-		bool result;
-		bool x0 = false;
-		result=(x0);
-		return result;
+		return false;
 	}
 
 	public override void set_target_size(long num_bytes)
@@ -1024,10 +837,7 @@ public unsafe partial class Ckdu_compressed_target_nonnative :
 	/// </summary>
 	public virtual bool post_write(int num_bytes)
 	{
-		bool result;
-		bool x1 = false;
-		result=(x1);
-		return result;
+		return false;
 	}
 }
 
@@ -1145,16 +955,14 @@ public unsafe class Ckdu_message_formatter :
 
 	public void set_master_indent(int val)
 	{
-		int x0 = val;
-		Module1.KduMessageFormatterSetMasterIndent(this._get_kref(),x0);
+		Module1.KduMessageFormatterSetMasterIndent(this._get_kref(),val);
 		return;
 	}
 
 	public new void flush()
 	{
 		// The parameterless flush always sends false for end_of_message.
-		bool x1 = false;
-		this.flush(x1);
+		this.flush(false);
 		return;
 	}
 }
@@ -1191,46 +999,30 @@ public unsafe partial class Ckdu_servex :
 
 	public bool get_codestream_siz_info(int codestream_id, Ckdu_dims image_dims, Ckdu_dims tile_partition, Ckdu_dims tile_indices, ref int num_components, ref int num_output_components, ref int max_discard_levels, ref int max_quality_layers)
 	{
-		bool result;
 		Ckdu_coords x8 = null,
 			x9 = null;
 		// Passing null for both trailing coordinate arguments means only the dims objects and ref
 		// counts are filled for the caller.
 		x8 = null;
 		x9 = null;
-		result = this.get_codestream_siz_info(codestream_id,image_dims,tile_partition,tile_indices,ref num_components,ref num_output_components,ref max_discard_levels,ref max_quality_layers,x8,x9);
-		return result;
+		return this.get_codestream_siz_info(codestream_id,image_dims,tile_partition,tile_indices,ref num_components,ref num_output_components,ref max_discard_levels,ref max_quality_layers,x8,x9);
 	}
 
 	public bool get_codestream_siz_info(int codestream_id, Ckdu_dims image_dims, Ckdu_dims tile_partition, Ckdu_dims tile_indices, ref int num_components, ref int num_output_components, ref int max_discard_levels, ref int max_quality_layers, Ckdu_coords component_subs)
 	{
-		bool result;
-		Ckdu_coords x9 = null;
-		x9 = null;
-		result = this.get_codestream_siz_info(codestream_id,image_dims,tile_partition,tile_indices,ref num_components,ref num_output_components,ref max_discard_levels,ref max_quality_layers,component_subs,x9);
-		return result;
+		return this.get_codestream_siz_info(codestream_id,image_dims,tile_partition,tile_indices,ref num_components,ref num_output_components,ref max_discard_levels,ref max_quality_layers,component_subs,null);
 	}
 
 	public bool get_codestream_rd_info(int codestream_id, ref int num_layer_slopes, ref int num_layer_lengths)
 	{
-		bool result;
-		long[] x3 = null;
-		int[] x2 = null;
 		// Passing null for both arrays means only the return value and the two ref counts carry
 		// results back to the caller.
-		x3 = null;
-		x2 = null;
-		result = this.get_codestream_rd_info(codestream_id,ref num_layer_slopes,ref num_layer_lengths,x2,x3);
-		return result;
+		return this.get_codestream_rd_info(codestream_id,ref num_layer_slopes,ref num_layer_lengths,null,null);
 	}
 
 	public bool get_codestream_rd_info(int codestream_id, ref int num_layer_slopes, ref int num_layer_lengths, int[] layer_log_slopes)
 	{
-		bool result;
-		long[] x4 = null;
-		x4 = null;
-		result = this.get_codestream_rd_info(codestream_id,ref num_layer_slopes,ref num_layer_lengths,layer_log_slopes,x4);
-		return result;
+		return this.get_codestream_rd_info(codestream_id,ref num_layer_slopes,ref num_layer_lengths,layer_log_slopes,null);
 	}
 }
 
@@ -1254,11 +1046,7 @@ public unsafe class Ckdu_simple_file_source :
 
 	public bool exists()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.KduSimpleFileSourceExists(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.KduSimpleFileSourceExists(this._get_kref());
 	}
 }
 
@@ -1282,11 +1070,7 @@ public unsafe class Ckdu_simple_file_target :
 
 	public bool exists()
 	{
-		bool result;
-		bool retval;
-		retval = Module1.KduSimpleFileTargetExists(this._get_kref());
-		result=(retval);
-		return result;
+		return Module1.KduSimpleFileTargetExists(this._get_kref());
 	}
 }
 
@@ -1340,13 +1124,9 @@ public unsafe class Ckdu_thread_env :
 
 	public IntPtr get_state()
 	{
-		IntPtr result;
-		kd_thread_env *retval;
-		retval = Module1.KduThreadEnvGetState(this._get_kref());
 		// A null native state becomes IntPtr.Zero; the pointer is handed out raw, with no wrapper
 		// and no ownership.
-		result = new IntPtr((void*) retval);
-		return result;
+		return new IntPtr((void*) Module1.KduThreadEnvGetState(this._get_kref()));
 	}
 
 	public Ckdu_thread_env get_current_thread_env()
@@ -1383,10 +1163,9 @@ public unsafe class Ckdu_thread_safe_message :
 
 	public new void flush()
 	{
-		bool x1 = false;
 		// This call dispatches virtually to flush(bool) below, which does nothing here. As a
 		// result, flush() has no effect unless a subclass overrides flush(bool).
-		this.flush(x1);
+		this.flush(false);
 		return;
 	}
 
