@@ -160,9 +160,9 @@ internal partial class Module1
             // The decrement happens before the app exit callback runs. That way, the domain that
             // takes moduleCount to zero is the one that tears down process-wide state, after its
             // own callbacks have finished.
-            bool flag = Interlocked.Decrement(ref Module1.moduleCount) == 0;
+            bool lastModule = Interlocked.Decrement(ref Module1.moduleCount) == 0;
             Module1._app_exit_callback();
-            if (flag)
+            if (lastModule)
             {
                 // Process cleanup runs only for the last domain that leaves. Domains unloaded
                 // earlier leave the shared native state in place for the ones still loaded.
@@ -179,9 +179,9 @@ internal partial class Module1
         // then the exit callback, then process cleanup only when the count reaches zero.
         try
         {
-            bool flag = Interlocked.Decrement(ref Module1.moduleCount) == 0;
+            bool lastModule = Interlocked.Decrement(ref Module1.moduleCount) == 0;
             Module1.InvokeAppExitCallback();
-            if (flag)
+            if (lastModule)
             {
                 Module1.CleanupProcess();
             }
@@ -202,7 +202,7 @@ internal partial class Module1
     {
         // The flag records whether moduleCount was raised. On failure, the count is undone only if
         // this load actually incremented it.
-        bool flag = false;
+        bool countRaised = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -219,7 +219,7 @@ internal partial class Module1
             finally
             {
                 Interlocked.Increment(ref Module1.moduleCount);
-                flag = true;
+                countRaised = true;
             }
             Module1.InitializeModule(n);
         }
@@ -228,7 +228,7 @@ internal partial class Module1
             // This undoes the count and exit callbacks for a partial load before the failure is
             // reported. The inner exception is passed on so a failure during cleanup can be
             // reported together with it.
-            if (flag)
+            if (countRaised)
             {
                 Module1.HandleUnloadFailure(n, inner);
             }
@@ -239,7 +239,7 @@ internal partial class Module1
         }
         catch
         {
-            if (flag)
+            if (countRaised)
             {
                 Module1.HandleUnloadFailure(n, null);
             }
@@ -369,26 +369,26 @@ internal partial class Module1
     {
         // The flag reports whether Monitor.Enter was actually called. Callers should call ExitLock
         // only when this returned true.
-        bool flag = false;
+        bool entered = false;
         if (Module1.HasLockObject())
         {
             Monitor.Enter(Module1.GetLockObject());
-            flag = true;
+            entered = true;
         }
-        return flag;
+        return entered;
     }
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool TryExitLock()
     {
-        bool flag = false;
+        bool exited = false;
         if (Module1.HasLockObject())
         {
             Monitor.Exit(Module1.GetLockObject());
-            flag = true;
+            exited = true;
         }
-        return flag;
+        return exited;
     }
 
     [DebuggerStepThrough]
