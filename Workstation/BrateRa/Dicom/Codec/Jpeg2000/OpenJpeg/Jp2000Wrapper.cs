@@ -86,7 +86,7 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 		/// </summary>
 		internal static unsafe void opj_error_callback(sbyte* msg, void* usr)
 		{
-			Platform.Log(LogLevel.Error, "OpenJPEG: {0}", (object)new string(msg));
+			Platform.Log(LogLevel.Error, "OpenJPEG: {0}", new string(msg));
 		}
 
 		/// <summary>
@@ -95,12 +95,12 @@ namespace BrateRa.Dicom.Codec.Jpeg2000
 		/// </summary>
 		internal static unsafe void opj_warning_callback(sbyte* msg, void* usr)
 		{
-			Platform.Log(LogLevel.Warn, "OpenJPEG Warning: {0}", (object)new string(msg));
+			Platform.Log(LogLevel.Warn, "OpenJPEG Warning: {0}", new string(msg));
 		}
 
 		internal static unsafe void opj_info_callback(sbyte* msg, void* usr)
 		{
-			Platform.Log(LogLevel.Info, "OpenJPEG: {0}", (object)new string(msg));
+			Platform.Log(LogLevel.Info, "OpenJPEG: {0}", new string(msg));
 		}
 
 		/// <summary>
