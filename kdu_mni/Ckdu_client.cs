@@ -20,7 +20,6 @@ namespace kdu_mni {
 		/// </summary>
 		public Int32 connect(string server,string proxy,string request,string channel_transport,string cache_dir)  {
 			string cache_channel = null;
-			cache_channel = null;
 			return connect(server,proxy,request,channel_transport,
 				cache_dir,1,cache_channel);
 		}
@@ -30,7 +29,6 @@ namespace kdu_mni {
 		public Int32 connect(string server,string proxy,string request,string channel_transport,string cache_dir,
 			Int32 mode)  {
 			string cache_channel = null;
-			cache_channel = null;
 			return connect(server,proxy,request,channel_transport,
 				cache_dir,mode,cache_channel);
 		}
@@ -49,13 +47,11 @@ namespace kdu_mni {
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool check_compatible_connection(string server,string request)  {
 			string cache_channel = null;
-			cache_channel = null;
 			return check_compatible_connection(server,request,1,cache_channel);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool check_compatible_connection(string server,string request,Int32 mode)  {
 			string cache_channel = null;
-			cache_channel = null;
 			return check_compatible_connection(server,request,
 				mode,cache_channel);
 		}
@@ -124,7 +120,6 @@ namespace kdu_mni {
 			Ckdu_window_prefs prefs = null;
 			Int32 _kdu_queue_id = 0;
 			bool _kdu_preemptive = false;
-			prefs = null;
 			_kdu_preemptive = true;
 			return post_window(window,_kdu_queue_id,_kdu_preemptive,prefs);
 		}
@@ -133,28 +128,24 @@ namespace kdu_mni {
 			Ckdu_window_prefs prefs = null;
 			bool _kdu_preemptive = false;
 			_kdu_preemptive = true;
-			prefs = null;
 			return post_window(window,queue_id,_kdu_preemptive,prefs);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool post_window(Ckdu_window window,Int32 queue_id,
 			[MarshalAs(UnmanagedType.U1)] bool preemptive)  {
 			Ckdu_window_prefs prefs = null;
-			prefs = null;
 			return post_window(window,queue_id,preemptive,prefs);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool get_window_in_progress(Ckdu_window window)  {
 			Int32[] request_queue = null;
 			Int32 _kdu_queue_id = 0;
-			request_queue = null;
 			return get_window_in_progress(window,_kdu_queue_id,
 				request_queue);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool get_window_in_progress(Ckdu_window window,Int32 queue_id)  {
 			Int32[] request_queue = null;
-			request_queue = null;
 			return get_window_in_progress(window,queue_id,request_queue);
 		}
 		/// <summary>
@@ -162,7 +153,6 @@ namespace kdu_mni {
 		/// </summary>
 		public string get_status()  {
 			Int32 _kdu_queue_id = 0;
-			_kdu_queue_id = 0;
 			return get_status(_kdu_queue_id);
 		}
 		/// <summary>
@@ -172,16 +162,12 @@ namespace kdu_mni {
 			double[] non_idle_seconds = null;
 			double[] queue_rates = null;
 			Int32 _kdu_queue_id = 0;
-			non_idle_seconds = null;
 			_kdu_queue_id = -1;
-			queue_rates = null;
 			return get_received_bytes(_kdu_queue_id,non_idle_seconds,queue_rates);
 		}
 		public Int64 get_received_bytes(Int32 queue_id)  {
 			double[] non_idle_seconds = null;
 			double[] queue_rates = null;
-			non_idle_seconds = null;
-			queue_rates = null;
 			return get_received_bytes(queue_id,non_idle_seconds,queue_rates);
 		}
 		/// <summary>
@@ -189,7 +175,6 @@ namespace kdu_mni {
 		/// </summary>
 		public Int64 get_received_bytes(Int32 queue_id,double[] non_idle_seconds)  {
 			double[] queue_rates = null;
-			queue_rates = null;
 			return get_received_bytes(queue_id,non_idle_seconds,queue_rates);
 		}
 	}

@@ -33,7 +33,6 @@ namespace kdu_mni {
 		/// </summary>
 		public void flush()  {
 			bool _kdu_force = false;
-			_kdu_force = false;
 			flush(_kdu_force);
 		}
 	}

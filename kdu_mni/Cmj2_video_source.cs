@@ -33,7 +33,6 @@ namespace kdu_mni {
 		/// </summary>
 		public Int32 open_stream(Int32 field_idx,Cjp2_input_box input_box)  {
 			Ckdu_thread_env env = null;
-			env = null;
 			return open_stream(field_idx,input_box,env);
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
