@@ -81,12 +81,10 @@ namespace kdu_mni
 	  ///*****************    Ckdu_sampled_range.__get_to    *****************
 	  public int
 	  __property_get_to() {
-	    int _local_ret;
 	    // The same native entry point name is used for both reading and writing "to". The argument
 	    // count picks which one applies.
-	    _local_ret = Module1.dll_import__ckdu_sampled_range_to_1(
+	    return Module1.dll_import__ckdu_sampled_range_to_1(
 	    _get_kref());
-	    return _local_ret;
 	  }
 
 	  /* Property getter for property .step */

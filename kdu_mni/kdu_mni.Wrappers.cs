@@ -999,13 +999,9 @@ public unsafe partial class Ckdu_servex :
 
 	public bool get_codestream_siz_info(int codestream_id, Ckdu_dims image_dims, Ckdu_dims tile_partition, Ckdu_dims tile_indices, ref int num_components, ref int num_output_components, ref int max_discard_levels, ref int max_quality_layers)
 	{
-		Ckdu_coords x8 = null,
-			x9 = null;
 		// Passing null for both trailing coordinate arguments means only the dims objects and ref
 		// counts are filled for the caller.
-		x8 = null;
-		x9 = null;
-		return this.get_codestream_siz_info(codestream_id,image_dims,tile_partition,tile_indices,ref num_components,ref num_output_components,ref max_discard_levels,ref max_quality_layers,x8,x9);
+		return this.get_codestream_siz_info(codestream_id,image_dims,tile_partition,tile_indices,ref num_components,ref num_output_components,ref max_discard_levels,ref max_quality_layers,null,null);
 	}
 
 	public bool get_codestream_siz_info(int codestream_id, Ckdu_dims image_dims, Ckdu_dims tile_partition, Ckdu_dims tile_indices, ref int num_components, ref int num_output_components, ref int max_discard_levels, ref int max_quality_layers, Ckdu_coords component_subs)
